@@ -52,6 +52,7 @@ namespace Declarant_Alko
             this.pancontent.Size = new System.Drawing.Size(734, 561);
             this.pancontent.TabIndex = 1;
             this.pancontent.Visible = false;
+            this.pancontent.Paint += new System.Windows.Forms.PaintEventHandler(InterfaceMods.RoundPanel.panel_roundCorner);
             // 
             // panmenu
             // 

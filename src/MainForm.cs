@@ -9,6 +9,10 @@ namespace Declarant_Alko
         {
             InitializeComponent();
             this.Text = "Декларант-Алко " + WorkInfo.SysInf.version;
+            Functions.MainFormFunc.wrkButtons(panel1);
+            foreach (Control c in panel1.Controls)
+                if (c is Button)
+                    c.Visible = true;
         }
     }
 }
