@@ -296,7 +296,7 @@ namespace Declarant_Alko {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class Dec3Row : global::System.Data.DataRow {
+        public partial class Dec3Row : global::System.Data.DataRow {
             
             private Dec3DataTable tableDec3;
             

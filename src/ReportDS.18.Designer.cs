@@ -335,7 +335,7 @@ namespace Declarant_Alko {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class DecF11_1BRow : global::System.Data.DataRow {
+        public partial class DecF11_1BRow : global::System.Data.DataRow {
             
             private DecF11_1BDataTable tableDecF11_1B;
             

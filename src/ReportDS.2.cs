@@ -4,18 +4,10 @@ namespace Declarant_Alko {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ReportDS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute(@"System.Data.Design.TypedDataSetGenerator", @"2.0.0.0")]
     public partial class ReportDS : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute(@"System.Data.Design.TypedDataSetGenerator", @"2.0.0.0")]
         public partial class Dec2_ARow : global::System.Data.DataRow {
             
             /// <summary>
@@ -274,7 +266,7 @@ namespace Declarant_Alko {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute(@"System.Data.Design.TypedDataSetGenerator", @"2.0.0.0")]
-        public class Dec3_BRow : global::System.Data.DataRow {
+        public partial class Dec3_BRow : global::System.Data.DataRow {
             
             private Dec3_BDataTable tableDec3_B;
             

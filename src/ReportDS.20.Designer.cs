@@ -452,7 +452,7 @@ namespace Declarant_Alko {
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class DecF12_1BRow : global::System.Data.DataRow {
+        public partial class DecF12_1BRow : global::System.Data.DataRow {
             #region anonymous
             private DecF12_1BDataTable tableDecF12_1B;
             #endregion anonymous

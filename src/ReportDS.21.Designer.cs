@@ -292,7 +292,7 @@ namespace Declarant_Alko {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class DecF8Row : global::System.Data.DataRow {
+        public partial class DecF8Row : global::System.Data.DataRow {
             
             private DecF8DataTable tableDecF8;
 

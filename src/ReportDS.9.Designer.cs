@@ -20,7 +20,6 @@ namespace Declarant_Alko {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Dec1_BRow : global::System.Data.DataRow {
             
-            private Dec1_BDataTable tableDec1_B;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsP12Null() {
@@ -714,7 +713,6 @@ namespace Declarant_Alko {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Dec2_ARow : global::System.Data.DataRow {
             
-            private Dec2_ADataTable tableDec2_A;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Dec2_ARow(global::System.Data.DataRowBuilder rb) : 

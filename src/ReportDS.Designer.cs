@@ -772,13 +772,13 @@ namespace Declarant_Alko {
 
             private global::System.Data.DataColumn columnMid;
 
-            private Dec1RowChangeEventHandler rowChangingHandler;
+            private Dec1RowChangeEventHandler jt;
             
-            private Dec1RowChangeEventHandler rowChangedHandler;
+            private Dec1RowChangeEventHandler ju;
             
-            private Dec1RowChangeEventHandler rowDeletingHandler;
+            private Dec1RowChangeEventHandler jv;
             
-            private Dec1RowChangeEventHandler rowDeletedHandler;
+            private Dec1RowChangeEventHandler jw;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Dec1DataTable() {

@@ -150,7 +150,7 @@ namespace Declarant_Alko
 		}
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class Dec1Row : global::System.Data.DataRow
+		public partial class Dec1Row : global::System.Data.DataRow
 		{
 			private Dec1DataTable tableDec1;
 

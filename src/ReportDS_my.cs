@@ -401,7 +401,7 @@ namespace Declarant_Alko {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class DecF12_2BRow : global::System.Data.DataRow {
+        public partial class DecF12_2BRow : global::System.Data.DataRow {
             
             /// <summary>
             /// DecF12_2B rows share column names with DecF12_2 rows except for the last three. This
