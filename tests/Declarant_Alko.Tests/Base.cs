@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using Declarant_Alko;
 using Declarant_Alko.WorkInfo;
 using Xunit;
@@ -13,7 +14,7 @@ namespace Declarant_Alko.Tests
     /// </summary>
     public abstract class Base : IDisposable
     {
-        protected readonly MainForm Form;
+        protected MainForm Form;
 
         protected Base()
         {
@@ -22,6 +23,36 @@ namespace Declarant_Alko.Tests
             Directory.CreateDirectory("C:/Temp/Declarant-Alko");
             SysInf.BasePath = Path.Combine(Path.GetTempPath(), "declarant-" + Guid.NewGuid().ToString("N") + ".sdf");
             Form = Program.Start();
+        }
+
+        /// <summary>
+        /// Starts the program again on the same database, as after data was typed in.
+        /// </summary>
+        protected void Restart()
+        {
+            Form.Dispose();
+            Form = Program.Start();
+            Form.Show();
+            System.Windows.Forms.Application.DoEvents();
+            Activate(Form);
+        }
+
+        // The organisation buttons act on Form.ActiveForm, which Mono reads from the root window's
+        // _NET_ACTIVE_WINDOW: a window manager sets it, and Xvfb runs none, so the test does.
+        [DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11")] private static extern IntPtr XDefaultRootWindow(IntPtr display);
+        [DllImport("libX11")] private static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
+        [DllImport("libX11")] private static extern int XChangeProperty(IntPtr display, IntPtr window, IntPtr property, IntPtr type, int format, int mode, ref IntPtr data, int count);
+        [DllImport("libX11")] private static extern int XSync(IntPtr display, bool discard);
+        private static IntPtr display;
+
+        protected static void Activate(System.Windows.Forms.Form form)
+        {
+            if (display == IntPtr.Zero)
+                display = XOpenDisplay(IntPtr.Zero);
+            IntPtr window = form.Handle;
+            XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref window, 1);
+            XSync(display, false);
         }
 
         protected static void Sql(string sql)
