@@ -46,7 +46,9 @@ namespace Declarant_Alko
             // 
             // pancontent
             // 
-            this.pancontent.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pancontent.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
             this.pancontent.Location = new System.Drawing.Point(250, 0);
             this.pancontent.Name = "pancontent";
             this.pancontent.Size = new System.Drawing.Size(734, 561);
@@ -56,7 +58,8 @@ namespace Declarant_Alko
             // 
             // panmenu
             // 
-            this.panmenu.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panmenu.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
             this.panmenu.Location = new System.Drawing.Point(0, 0);
             this.panmenu.Name = "panmenu";
             this.panmenu.Size = new System.Drawing.Size(250, 561);
