@@ -48,6 +48,7 @@ namespace Declarant_Alko
             DataRowView decl = Selected();
             if (decl == null)
                 return;
+            new modalDialogs.export(decl["id"].ToString()).ShowDialog();
         }
     }
 }

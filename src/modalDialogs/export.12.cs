@@ -2,13 +2,11 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Declarant_Alko.Classes;
 using System.Xml;
 using DBL;
 using System.Data.SqlServerCe;
 using Declarant_Alko.StoredProcedures;
 using System.IO;
-using Declarant_Alko.Forms;
 
 namespace Declarant_Alko.modalDialogs
 {

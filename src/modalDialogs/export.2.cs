@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using Declarant_Alko.StoredProcedures;
-using Declarant_Alko.Forms.groups;
 using DBL;
 using System.IO;
 using System.Xml;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Xml;
 namespace Declarant_Alko.modalDialogs
 {
-	public class export : Form
+	public partial class export : Form
 	{
 		private string decid;
 

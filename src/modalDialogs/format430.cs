@@ -7,7 +7,6 @@ using Declarant_Alko.StoredProcedures;
 using DBL;
 using System;
 using System.Text;
-using Declarant_Alko.Models;
 
 namespace Declarant_Alko.modalDialogs
 {
