@@ -144,7 +144,7 @@ namespace Declarant_Alko.modalDialogs
                         #endregion
                         #region Тег "ПОСТАВЩИКИ"
                         DataTable dt2 = new DataTable();
-                        dt2 = (DBW.DBExecDataTable(DecExp.postav("DecF12", decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                        dt2 = (DBW.DBExecDataTable(DecExp.postav_r("DecF12", decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                         int iterationPostav = dt2.Rows.Count; int q2;
                         for (q2 = 0; q2 < iterationPostav; q2++)
                         {

@@ -725,14 +725,13 @@ namespace Declarant_Alko.modalDialogs
 					else
 					{
 						writer.WriteStartElement("ФЛ");
+						// A customs-union producer that is also type "2" takes П000000000005
+						// from column 6 only: XmlWriter throws on a duplicate attribute.
 						if (IsCustomsUnionCountry(producer[5].ToString().Trim()))
 						{
-							// When a customs-union producer is also type "2", both branches write
-							// П000000000005. XmlWriter rejects a duplicate attribute on one
-							// element and throws.
 							writer.WriteAttributeString("П000000000005", producer[6].ToString());
 						}
-						if (producer[4].ToString() == "2")
+						else if (producer[4].ToString() == "2")
 						{
 							writer.WriteAttributeString("П000000000005", producer[2].ToString());
 						}
@@ -977,7 +976,7 @@ namespace Declarant_Alko.modalDialogs
 			{
 				string message = "Нарушен порядок заполнения декларации. \r\nПодробнее об ошибке: Данный тип деклараций предназначен для подачи только юридическими лицами.";
 				MessageBox.Show(message, "Декларант-Алко " + WorkInfo.SysInf.version, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-				Logger.logg("info:", "Dec_F15", "Ошибка выгрузки декларации №15", message);
+				Logger.logg("info:", "Decl5", "Ошибка выгрузки декларации №5", message);
 				return;
 			}
 			string fileName = BuildFileName(path, "D5", period);

@@ -1057,7 +1057,8 @@ namespace Declarant_Alko.modalDialogs
                     xw.WriteAttributeString("П000000000004", prod_tab.Rows[r][1].ToString());
                     // Column 4 "1" writes a ЮЛ child with columns 2 and 3. Any other value writes
                     // ФЛ. Its П000000000005 comes from column 6 when the trimmed column 5 is one
-                    // of the listed codes, and from column 2 when column 4 is "2".
+                    // of the listed codes, else from column 2 when column 4 is "2" (once: XmlWriter
+                    // throws on a duplicate attribute).
                     if (prod_tab.Rows[r][4].ToString() == "1")
                     {
                         xw.WriteStartElement("ЮЛ");
@@ -1075,7 +1076,7 @@ namespace Declarant_Alko.modalDialogs
                         if (prod_tab.Rows[r][5].ToString().Trim() == "398") { xw.WriteAttributeString("П000000000005", prod_tab.Rows[r][6].ToString()); }
                         if (prod_tab.Rows[r][5].ToString().Trim() == "51") { xw.WriteAttributeString("П000000000005", prod_tab.Rows[r][6].ToString()); }
                         #endregion
-                        if (prod_tab.Rows[r][4].ToString() == "2")
+                        if (prod_tab.Rows[r][4].ToString() == "2" && Array.IndexOf(new[] { "417", "051", "112", "398", "51" }, prod_tab.Rows[r][5].ToString().Trim()) < 0)
                         {
                             xw.WriteAttributeString("П000000000005", prod_tab.Rows[r][2].ToString());
                         }
@@ -2130,7 +2131,7 @@ namespace Declarant_Alko.modalDialogs
                                "предназначен для подачи только юридическими лицами.";
 
                 MessageBox.Show(messs, "Декларант-Алко " + WorkInfo.SysInf.version, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                Utils.Logger.logg("info:", "Dec_F15", "Ошибка выгрузки декларации №15", messs);
+                Utils.Logger.logg("info:", "Decl5", "Ошибка выгрузки декларации №5", messs);
                 return;
             }
 

@@ -35,7 +35,7 @@ namespace Declarant_Alko.Tests
         public override void Dispose()
         {
             base.Dispose();
-            if (Environment.GetEnvironmentVariable("KEEP") == null) Directory.Delete(dir, true);
+            Directory.Delete(dir, true);
         }
 
         /// <summary>A form-11 declaration: bought from the resident and the foreign supplier at one
@@ -47,35 +47,50 @@ namespace Declarant_Alko.Tests
             Sql("INSERT INTO DecF11 (Hid, idOrg, vidCode, ProdId, P106, P107, P115, P120, P121, TTYPE) VALUES (1, '2', '200', 10, 1.5, 15.5, 16, 1, 0.25, 1), (1, '3', '261', 10, 2, 0, 1, 1, 0, 1)");
         }
 
-        /// <summary>Clicks "выгрузить" on the export form of declaration 1 as the menu opens it, with
-        /// the format typed in; returns the texts of the message boxes it showed, closing each.</summary>
-        private static List<string> Export(string format, string dir)
+        /// <summary>Opens the export of declaration decid from the organisation's menu and, in the
+        /// dialog, types the format, the folder and the date and clicks "выгрузить"; returns the
+        /// texts of the message boxes shown, closing each.</summary>
+        private static List<string> Export(string format, string dir, string decid = "1")
         {
-            var form = new export("1");
-            form.Show();
-            ((ComboBox)form.Controls["comboBox1"]).Text = format;
-            form.Controls["textBox1"].Text = dir;
-            ((DateTimePicker)form.Controls["dateTimePicker1"]).Value = new DateTime(2024, 4, 15);
             var boxes = new List<string>();
+            bool clicked = false;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                Form[] open = Application.OpenForms.Cast<Form>().ToArray();
+                foreach (Form box in open.Where(f => f.GetType().Name == "MessageBoxForm"))
                 {
                     boxes.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
                     box.Close();
                 }
+                export form = open.OfType<export>().FirstOrDefault();
+                if (form == null || clicked)
+                    return;
+                clicked = true;
+                form.Controls["comboBox1"].Text = format;
+                form.Controls["textBox1"].Text = dir;
+                ((DateTimePicker)form.Controls["dateTimePicker1"]).Value = new DateTime(2024, 4, 15);
+                // Clicked after this tick returns: Mono raises no tick inside a tick, and the
+                // message boxes of the click are closed by later ticks.
+                form.BeginInvoke(new Action(() =>
+                {
+                    ((Button)form.Controls["button1"]).PerformClick();
+                    form.Close();
+                }));
             };
-            timer.Start();
-            try
+            using (var host = new Form())
             {
-                ((Button)form.Controls["button1"]).PerformClick();
-            }
-            finally
-            {
+                Declarant_Alko.WorkInfo.wrk_orgd.Name = "ООО Вино";
+                var menu = new UserControl1(new Panel(), new Panel());
+                host.Controls.Add(menu);
+                host.Show();
+                ListBox list = (ListBox)menu.Controls.Find("listDecl", true)[0];
+                list.SelectedItem = list.Items.Cast<System.Data.DataRowView>().Single(d => d["id"].ToString() == decid);
+                timer.Start();
+                ((Button)menu.Controls.Find("buttonExport", true)[0]).PerformClick();
                 timer.Dispose();
-                form.Dispose();
             }
+            Assert.True(clicked);
             return boxes;
         }
 
@@ -91,6 +106,53 @@ namespace Declarant_Alko.Tests
         private static string A(XElement e, string name)
         {
             return (string)e.Attribute(name);
+        }
+
+        /// <summary>Declaration N of form N (1 to 12), each with rows at subdivision 2.</summary>
+        private void EveryForm()
+        {
+            for (int n = 1; n <= 12; n++)
+                Sql("INSERT INTO DecHeader (id, type_id, PrizPeriod, PrizFotch, Yearotch, typePK, korrNum, Lics) VALUES (" + n + ", " + n + ", '3', 0, 2024, 1, '', '1')");
+            Sql("INSERT INTO DecF1 (id, Hid, idOrg, vidCode, P5, P6, P21, p33, TTYPE) VALUES (1, 1, '2', '200', 1.5, 2, 3, 4, 1)");
+            Sql("INSERT INTO DecF1 (Hid, parID, P3, P4, TTYPE) VALUES (1, 1, '010', 7.5, 2)");
+            Sql("INSERT INTO DecF2 (Hid, idOrg, vidCode, p33, P3, P19) VALUES (2, '2', '200', 1, 1.5, 3)");
+            Sql("INSERT INTO DecF3 (id, Hid, idOrg, vidCode, P3, P18, TTYPE) VALUES (1, 3, '2', '200', 1.5, 2, 1)");
+            Sql("INSERT INTO DecF3 (Hid, parId, P8, P9, TTYPE) VALUES (3, 1, '020', 4.5, 2)");
+            Sql("INSERT INTO DecF4 (Hid, idOrg, vidCode, P3, P15) VALUES (4, '2', '200', 1.5, 2)");
+            Sql("INSERT INTO DecF5 (Hid, idOrg, vidCode, ProdId, P6, P24) VALUES (5, '2', '200', 10, 1.5, 2)");
+            foreach (string t in new[] { "DecF6", "DecF7" })
+            {
+                string h = t == "DecF6" ? "6" : "7";
+                Sql("INSERT INTO " + t + " (Hid, idOrg, vidCode, ProdId, idPost, idLic, P14, P15, P16, P17, P18, P19, P20, TTYPE) VALUES (" + h + ", 2, '200', 10, 11, 5, 'Н-1', '10.02.2024', 1.5, '', '', '', 2.5, 1), (" + h + ", 2, '200', 10, 12, 0, 'Н-2', '11.02.2024', 1, '', '', '', 3, 2)");
+            }
+            Sql("INSERT INTO ref_type_traffic (id, vid) VALUES (1, '1')");
+            Sql("INSERT INTO ref_type_produce (id, vid) VALUES (1, '1')");
+            Sql("INSERT INTO DecF8 (Hid, idOrg, idCarrier, IdLic, vidTraffic, vidProduce, p5, p6, p7, p8, p9, p10, p11, p12, p13, p14, p15, p16, p17) VALUES (8, '2', 11, 5, 1, 1, 'Цистерна', 10, 'А123', '01.02.2024', 'ТТН-1', 1.5, '02.02.2024', 'Р-1', 'ООО Получатель', '7712345678', '771201001', 5.5, 1)");
+            Sql("INSERT INTO DecF9 (Hid, idOrg, idContrOtpr, idContrPol, vidTraffic, vidCode, p6, p7, p8, p9, p10, p11) VALUES (9, '2', 11, 10, 1, '200', 'Цистерна', 10, 'А123', '01.02.2024', 'ТТН-1', 1.5)");
+            Sql("INSERT INTO DecF10 (Hid, idOrg, vidLic, vidCode, norma, power, p1, p2, p3, p4, p5, koeff) VALUES (10, '2', '01', '200', 1.5, 2, 3, 4, 5, 6, 7, 0.5)");
+            Sql("INSERT INTO DecF11 (Hid, idOrg, vidCode, ProdId, idPost, idLic, P213, P214, P215, P216, TTYPE) VALUES (11, '2', '200', 10, 11, 5, '10.02.2024', 'Н-1', '', 12.5, 2)");
+            Sql("INSERT INTO DecF11 (Hid, idOrg, vidCode, ProdId, P106, P121, TTYPE) VALUES (11, '2', '200', 10, 1.5, 0.25, 1)");
+            Sql("INSERT INTO DecF12 (Hid, idOrg, vidCode, ProdId, idPost, P29, P210, P211, P212, TTYPE) VALUES (12, '2', '200', 10, 11, '10.02.2024', 'Н-1', '', 12.5, 2)");
+            Sql("INSERT INTO DecF12 (Hid, idOrg, vidCode, ProdId, P106, P118, TTYPE) VALUES (12, '2', '200', 10, 1.5, 0.25, 1)");
+        }
+
+        [Theory]
+        [InlineData("4.30", "1,2,3,4,5,6,7,8,9,10,11,12")]
+        [InlineData("4.31", "1,2,3,4,5,6,7,8,9,10,11,12")]
+        [InlineData("4.20", "1,2,3,4,5,6,7,9,10,11,12")]
+        public void EveryFormIsWritten(string format, string forms)
+        {
+            EveryForm();
+            foreach (string n in forms.Split(','))
+            {
+                Assert.Equal(new[] { "Выгрузка завершена" }, Export(format, dir, n));
+                string file = Directory.GetFiles(dir).Single();
+                XElement root = XDocument.Parse(Encoding.GetEncoding("windows-1251").GetString(File.ReadAllBytes(file))).Root;
+                Assert.Equal(format, A(root, "ВерсФорм"));
+                Assert.Equal(n, int.Parse(new string(A(root.Element("ФормаОтч"), "НомФорм").TakeWhile(char.IsDigit).ToArray())).ToString());
+                Assert.Contains(root.Element("Документ").Elements().Skip(1).Descendants(), e => e.Attributes().Any(a => a.Value == "1.5"));
+                File.Delete(file);
+            }
         }
 
         [Fact]
@@ -111,6 +173,11 @@ namespace Declarant_Alko.Tests
             Assert.Equal("ООО Вино", A(org.Element("Реквизиты"), "НаимЮЛ"));
             Assert.Equal("Сидорова", (string)org.Element("ОтветЛицо").Element("Главбух").Element("Фамилия"));
             Assert.Equal("77ЗАП0001", A(org.Element("Деятельность").Element("Лицензируемая").Element("Лицензия"), "СерНомЛиц"));
+            XElement[] suppliers = file.Element("Справочники").Elements("Поставщики").ToArray();
+            Assert.Equal(new[] { "5", "6" }, suppliers[0].Elements("Лицензии").Select(l => A(l.Element("Лицензия"), "ИдЛицензии")));
+            Assert.Equal("780101001", A(suppliers[0].Element("ЮЛ"), "П000000000010"));
+            Assert.Empty(suppliers[1].Elements("Лицензии"));
+            Assert.Equal("190000001", A(suppliers[1].Element("ФЛ"), "П000000000009"));
             XElement[] subs = file.Element("Документ").Elements("ОбъемОборота").ToArray();
             Assert.Equal(new[] { "770102001", "770103001" }, subs.Select(s => A(s, "КППЮЛ")));
             XElement producer = subs[0].Element("Оборот").Element("СведПроизвИмпорт");
@@ -155,6 +222,10 @@ namespace Declarant_Alko.Tests
             XElement forma = file.Element("ФормаОтч");
             Assert.Equal("11-о", A(forma, "НомФорм"));
             Assert.Equal("0", A(forma, "ПризФОтч"));
+            XElement[] suppliers = file.Element("Справочники").Elements("Поставщики").ToArray();
+            Assert.Equal("7801234567", A(suppliers[0].Element("РФ").Element("ЮЛ"), "П000000000009"));
+            Assert.Equal(2, suppliers[0].Element("РФ").Elements("Лицензии").Count());
+            Assert.Equal("190000001", A(suppliers[1].Element("Беларусь"), "УчНомер"));
             XElement[] subs = file.Element("Документ").Elements("ОбъемОборота").ToArray();
             Assert.Equal(new[] { "true", "true" }, subs.Select(s => A(s, "НаличиеОборота")));
             XElement producer = subs[0].Element("Оборот").Element("СведПроизвИмпорт");
@@ -162,13 +233,47 @@ namespace Declarant_Alko.Tests
             Assert.Equal("16", A(producer.Element("Движение"), "П100000000015"));
         }
 
-        [Fact]
-        public void ACorrectiveReportCarriesItsNumber()
+        [Theory]
+        [InlineData("4.20")]
+        [InlineData("4.30")]
+        [InlineData("4.31")]
+        public void ACorrectiveReportCarriesItsNumber(string format)
         {
             Form11("2");
-            Export("4.30", dir);
-            XElement corr = Written("R1").Element("ФормаОтч").Element("Корректирующая");
-            Assert.Equal("2", A(corr, "НомерКорр"));
+            Export(format, dir);
+            XElement forma = Written("R1").Element("ФормаОтч");
+            Assert.Null(forma.Element("Первичная"));
+            Assert.Equal("2", A(forma.Element("Корректирующая"), "НомерКорр"));
+        }
+
+        [Theory]
+        [InlineData("4.20")]
+        [InlineData("4.30")]
+        [InlineData("4.31")]
+        public void Form12ListsASupplierOnceAndAProducerWithOneNumber(string format)
+        {
+            Sql("INSERT INTO DecHeader (id, type_id, PrizPeriod, PrizFotch, Yearotch, typePK, korrNum, Lics) VALUES (1, 12, '3', 0, 2024, 1, '', '1')");
+            Sql("INSERT INTO wrk_Contragents (id, OrgName, INN, OrgType, CCode, varnumber) VALUES (13, 'Винодел', '500123456789', 2, '112', '190000002')");
+            Sql("INSERT INTO DecF12 (Hid, idOrg, vidCode, ProdId, idPost, P29, P210, P211, P212, TTYPE) VALUES (1, '2', '200', 13, 11, '10.02.2024', 'Н-1', '', 12.5, 2)");
+            Assert.Equal(new[] { "Выгрузка завершена" }, Export(format, dir));
+
+            XElement refs = Written("R2").Element("Справочники");
+            Assert.Equal(new[] { "11" }, refs.Elements("Поставщики").Select(p => A(p, "ИдПостав")));
+            Assert.Single(refs.Elements("ПроизводителиИмпортеры").Descendants("ФЛ").Attributes("П000000000005"));
+        }
+
+        [Theory]
+        [InlineData("4.30")]
+        [InlineData("4.31")]
+        public void Form5IsRefusedForA12DigitInn(string format)
+        {
+            Sql("INSERT INTO DecHeader (id, type_id, PrizPeriod, PrizFotch, Yearotch, typePK, korrNum, Lics) VALUES (1, 5, '3', 0, 2024, 1, '', '1')");
+            Declarant_Alko.WorkInfo.wrk_orgd.inn = "770123456789";
+            List<string> boxes = Export(format, dir);
+
+            Assert.Contains("только юридическими лицами", boxes.Single());
+            Assert.Empty(Directory.GetFiles(dir));
+            Assert.EndsWith("\tinfo:\tDecl5 \tОшибка выгрузки декларации №5" + boxes[0], File.ReadAllText(@"C:\Temp\Declarant-Alko\log.txt").TrimEnd());
         }
     }
 }
