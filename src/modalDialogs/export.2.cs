@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using Declarant_Alko.StoredProcedures;
-using Declarant_Alko.Forms.groups;
 using DBL;
 using System.IO;
 using System.Xml;
@@ -145,7 +144,7 @@ namespace Declarant_Alko.modalDialogs
                         #endregion
                         #region Тег "ПОСТАВЩИКИ"
                         DataTable dt2 = new DataTable();
-                        dt2 = (DBW.DBExecDataTable(DecExp.postav("DecF12", decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                        dt2 = (DBW.DBExecDataTable(DecExp.postav_r("DecF12", decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                         int iterationPostav = dt2.Rows.Count; int q2;
                         for (q2 = 0; q2 < iterationPostav; q2++)
                         {
