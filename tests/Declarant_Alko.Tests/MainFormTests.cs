@@ -77,6 +77,7 @@ namespace Declarant_Alko.Tests
             Sql("INSERT INTO DecF6 (Hid, vidCode, ProdId, idPost, TTYPE, idOrg) VALUES (4, '200', 5, 6, 1, 1)");
             Assert.Equal("6 3 2015", Verification.isExistDependence("6"));
             Assert.Equal("6 3 2015", Verification.isExistDependence("5"));
+            Assert.Null(Verification.isExistDependence("7"));
         }
     }
 }
