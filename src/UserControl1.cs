@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Declarant_Alko.modalDialogs;
 
 namespace Declarant_Alko
 {
@@ -41,6 +42,19 @@ namespace Declarant_Alko
             DataRowView decl = Selected();
             if (decl == null)
                 return;
+            // DecHeader.type_id is the form's number.
+            string hid = decl["id"].ToString();
+            Form dialog;
+            switch (decl["type_id"].ToString())
+            {
+                case "2": dialog = new DecF2(hid); break;
+                case "5": dialog = new DecF5(hid); break;
+                case "9": dialog = new DecF9(hid); break;
+                case "16": dialog = new DecF16(hid); break;
+                default: return;
+            }
+            using (dialog)
+                dialog.ShowDialog();
         }
 
         private void buttonExport_Click(object sender, EventArgs e)

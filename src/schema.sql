@@ -107,3 +107,114 @@ CREATE TABLE DecF7 (
     TTYPE int,
     idOrg int
 );
+
+-- The declaration dialogs of forms 2, 5, 9 and 16 and their lists.
+CREATE TABLE DecF2 (
+    id INTEGER PRIMARY KEY,
+    Hid int,
+    vidCode nvarchar(3),
+    P3 numeric(18,5),
+    P4 numeric(18,5),
+    P5 numeric(18,5),
+    P6 numeric(18,5),
+    P7 numeric(18,5),
+    P8 numeric(18,5),
+    P9 numeric(18,5),
+    P10 numeric(18,5),
+    P11 numeric(18,5),
+    P12 numeric(18,5),
+    P13 numeric(18,5),
+    P14 numeric(18,5),
+    P15 numeric(18,5),
+    P16 numeric(18,5),
+    P17 numeric(18,5),
+    P18 numeric(18,5),
+    P19 numeric(18,5),
+    idOrg nvarchar(10),
+    p33 numeric(18,5)
+);
+
+CREATE TABLE DecF5 (
+    id INTEGER PRIMARY KEY,
+    Hid int,
+    vidCode nvarchar(3),
+    ProdId int,
+    P6 numeric(18,5),
+    P7 numeric(18,5),
+    P8 numeric(18,5),
+    P9 numeric(18,5),
+    P10 numeric(18,5),
+    P11 numeric(18,5),
+    P12 numeric(18,5),
+    P13 numeric(18,5),
+    P14 numeric(18,5),
+    P15 numeric(18,5),
+    P16 numeric(18,5),
+    P17 numeric(18,5),
+    P18 numeric(18,5),
+    P19 numeric(18,5),
+    P20 numeric(18,5),
+    P21 numeric(18,5),
+    P22 numeric(18,5),
+    P23 numeric(18,5),
+    idOrg nvarchar(10),
+    P24 numeric(18,5)
+);
+
+CREATE TABLE DecF9 (
+    id INTEGER PRIMARY KEY,
+    Hid int,
+    vidTraffic int,
+    vidCode nvarchar(3),
+    idContrOtpr int,
+    idContrPol int,
+    p6 nvarchar(100),
+    p7 numeric(18,5),
+    p8 nvarchar(50),
+    p9 nvarchar(10),
+    p10 nvarchar(50),
+    p11 numeric(18,5),
+    idOrg nvarchar(10)
+);
+
+CREATE TABLE DecF16 (
+    id INTEGER PRIMARY KEY,
+    IdDecHeader int,
+    P3 nvarchar(3),
+    P4 numeric(18,5),
+    P5 numeric(18,5),
+    P6 numeric(18,5),
+    P7 numeric(18,5),
+    P8 numeric(18,5),
+    P9 numeric(18,5),
+    P10 numeric(18,5),
+    P11 numeric(18,5),
+    P12 numeric(18,5),
+    P13 numeric(18,5),
+    P14 numeric(18,5),
+    P15 numeric(18,5),
+    P16 numeric(18,5),
+    P17 numeric(18,5),
+    P18 numeric(18,5),
+    P19 numeric(18,5),
+    P20 numeric(18,5),
+    P21 numeric(18,5),
+    P22 numeric(18,5),
+    P23 numeric(18,5),
+    idOrg int,
+    P24 numeric(18,5)
+);
+
+CREATE TABLE ref_alckinds (
+    code nvarchar(3) PRIMARY KEY,
+    descr nvarchar(255)
+);
+
+-- The one kind that the code names: form 16 stores and exports every row as kind 101.
+INSERT INTO ref_alckinds (code, descr) VALUES ('101', 'Фармацевтическая субстанция спирта этилового (этанола)');
+
+CREATE TABLE ref_type_traffic (
+    id INTEGER PRIMARY KEY,
+    vid nvarchar(10),
+    descr nvarchar(255)
+);

@@ -24,6 +24,7 @@ namespace Declarant_Alko.modalDialogs
             wrk_org_comboTableAdapter.Fill(this.baseDataSet1.wrk_org_combo);
             comboBox1.Refresh();
             ref_alckindsTableAdapter.Fill(this.baseDataSet1.ref_alckinds);
+            InterfaceMods.BoundLists.Sync(this);
 
             // The subdivision combo must be filled first, because its SelectedValue picks which
             // rows load. With no subdivisions SelectedValue is null and ToString throws here.

@@ -40,6 +40,7 @@ namespace Declarant_Alko.modalDialogs
             wrk_Contragents1TableAdapter.Fill(baseDataSet1.wrk_Contragents1);
             comboBox1.Refresh();
             ref_alckindsTableAdapter.Fill(baseDataSet1.ref_alckinds);
+            InterfaceMods.BoundLists.Sync(this);
             // The grid is filtered by declaration header id and by subdivision. The combo tables
             // are filled first so that comboBox1.SelectedValue exists. Convert.ToInt32 throws if
             // hid is not numeric.
@@ -228,7 +229,7 @@ namespace Declarant_Alko.modalDialogs
                     p24.Text = "0";
                 }
                 comboBox5.SelectedValue = row.Cells["vidCodeDataGridViewTextBoxColumn"].Value.ToString();
-                comboBox2.SelectedValue = row.Cells["prodIdDataGridViewTextBoxColumn"].Value.ToString();
+                comboBox2.SelectedValue = row.Cells["prodIdDataGridViewTextBoxColumn"].Value;
             }
         }
 
@@ -238,7 +239,7 @@ namespace Declarant_Alko.modalDialogs
             // SelectedValue would be null and ToString would throw.
             if (comboBox1.Items.Count == 0 || comboBox2.Items.Count == 0)
             {
-                MessageBox.Show("Заполните справвочные данные");
+                MessageBox.Show("Заполните справочные данные");
                 return;
             }
             // Same derivation as the edit handler. Keep both in step, or inserted and edited rows
@@ -662,7 +663,6 @@ namespace Declarant_Alko.modalDialogs
             wrk_Contragents1TableAdapter.ClearBeforeFill = true;
             wrkContragents1BindingSource.DataMember = "wrk_Contragents1";
             wrkContragents1BindingSource.DataSource = baseDataSet1;
-            wrkContragents1BindingSource.Sort = "Expr1";
             groupBox2.Controls.Add(comboBox5);
             groupBox2.Location = new System.Drawing.Point(12, 65);
             groupBox2.Name = "groupBox2";
@@ -1001,6 +1001,7 @@ namespace Declarant_Alko.modalDialogs
             ((System.ComponentModel.ISupportInitialize)dgv_DecF5).EndInit();
             ((System.ComponentModel.ISupportInitialize)decF5BindingSource).EndInit();
             ((System.ComponentModel.ISupportInitialize)wrkContragents1BindingSource).EndInit();
+            wrkContragents1BindingSource.Sort = "Expr1";
             groupBox2.ResumeLayout(false);
             groupBox5.ResumeLayout(false);
             groupBox5.PerformLayout();

@@ -212,7 +212,6 @@ namespace Declarant_Alko.modalDialogs
             // 
             this.wrkContragentsAdress1BindingSource.DataMember = "wrk_ContragentsAdress1";
             this.wrkContragentsAdress1BindingSource.DataSource = this.baseDataSet1;
-            this.wrkContragentsAdress1BindingSource.Sort = "Expr1";
             // 
             // baseDataSet1
             // 
@@ -279,7 +278,6 @@ namespace Declarant_Alko.modalDialogs
             // 
             this.wrkContragentsAdress2BindingSource.DataMember = "wrk_ContragentsAdress2";
             this.wrkContragentsAdress2BindingSource.DataSource = this.baseDataSet1;
-            this.wrkContragentsAdress2BindingSource.Sort = "Expr1";
             // 
             // groupBox4
             // 
@@ -471,7 +469,6 @@ namespace Declarant_Alko.modalDialogs
             // 
             this.decF9BindingSource.DataMember = "DecF9";
             this.decF9BindingSource.DataSource = this.baseDataSet1;
-            this.decF9BindingSource.Sort = "id";
             // 
             // decF9TableAdapter
             // 
@@ -777,6 +774,9 @@ namespace Declarant_Alko.modalDialogs
             this.groupBox7.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.reftypetrafficBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgv_DecF9)).EndInit();
+            this.wrkContragentsAdress1BindingSource.Sort = "Expr1";
+            this.wrkContragentsAdress2BindingSource.Sort = "Expr1";
+            this.decF9BindingSource.Sort = "id";
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -809,6 +809,7 @@ namespace Declarant_Alko.modalDialogs
             this.wrk_ContragentsAdress1TableAdapter.Fill(this.baseDataSet1.wrk_ContragentsAdress1);
             this.wrk_org_comboTableAdapter.Fill(this.baseDataSet1.wrk_org_combo);
             this.ref_alckindsTableAdapter.Fill(this.baseDataSet1.ref_alckinds);
+            InterfaceMods.BoundLists.Sync(this);
             this.decF9TableAdapter.Fill(this.baseDataSet1.DecF9, Convert.ToInt32(hid), comboBox1.SelectedValue.ToString());
         }
 
@@ -843,7 +844,7 @@ namespace Declarant_Alko.modalDialogs
         {
             if (comboBox2.Items.Count == 0)
             {
-                MessageBox.Show("Заполните справвочные данные");
+                MessageBox.Show("Заполните справочные данные");
                 return;
             }
             decF9TableAdapter.Adapter.InsertCommand.Parameters[0].Value = hid;
@@ -925,7 +926,7 @@ namespace Declarant_Alko.modalDialogs
         {
             if (comboBox2.Items.Count == 0)
             {
-                MessageBox.Show("Заполните справвочные данные");
+                MessageBox.Show("Заполните справочные данные");
                 return;
             }
             if (dgv_DecF9.SelectedRows.Count == 0) return;
@@ -979,10 +980,10 @@ namespace Declarant_Alko.modalDialogs
                 p9dtp.Text = dgv_DecF9.SelectedRows[0].Cells["p9DataGridViewTextBoxColumn"].Value.ToString();
                 p10.Text = dgv_DecF9.SelectedRows[0].Cells["p10DataGridViewTextBoxColumn"].Value.ToString();
                 p11.Text = dgv_DecF9.SelectedRows[0].Cells["p11DataGridViewTextBoxColumn"].Value.ToString();
-                comboBox5.SelectedValue = dgv_DecF9.SelectedRows[0].Cells["vidTrafficDataGridViewTextBoxColumn"].Value.ToString();
+                comboBox5.SelectedValue = dgv_DecF9.SelectedRows[0].Cells["vidTrafficDataGridViewTextBoxColumn"].Value;
                 comboBox4.SelectedValue = dgv_DecF9.SelectedRows[0].Cells["vidCodeDataGridViewTextBoxColumn"].Value.ToString();
-                comboBox2.SelectedValue = dgv_DecF9.SelectedRows[0].Cells["idContrOtprDataGridViewTextBoxColumn"].Value.ToString();
-                comboBox3.SelectedValue = dgv_DecF9.SelectedRows[0].Cells["idContrPolDataGridViewTextBoxColumn"].Value.ToString();
+                comboBox2.SelectedValue = dgv_DecF9.SelectedRows[0].Cells["idContrOtprDataGridViewTextBoxColumn"].Value;
+                comboBox3.SelectedValue = dgv_DecF9.SelectedRows[0].Cells["idContrPolDataGridViewTextBoxColumn"].Value;
             }
         }
 
