@@ -107,3 +107,151 @@ CREATE TABLE DecF7 (
     TTYPE int,
     idOrg int
 );
+
+-- Forms 13 to 18
+
+CREATE TABLE DecF13 (
+    id INTEGER PRIMARY KEY,
+    IdDecHeader int,
+    P2 numeric(18,5),
+    P3 numeric(18,5),
+    P4 numeric(18,5),
+    idOrg int
+);
+
+CREATE TABLE DecF13Recipient (
+    idDecF13Recipient INTEGER PRIMARY KEY,
+    idRecipient int,
+    P5 numeric(18,5),
+    idDecF13 int
+);
+
+CREATE TABLE DecF14 (
+    id INTEGER PRIMARY KEY,
+    IdDecHeader int,
+    P2 numeric(18,5),
+    P3 numeric(18,5),
+    P4 numeric(18,5),
+    P5 numeric(18,5),
+    P6 numeric(18,5),
+    P7 numeric(18,5),
+    P8 numeric(18,5),
+    idOrg int
+);
+
+CREATE TABLE DecF14ViewProd (
+    idDecF14ViewProd INTEGER PRIMARY KEY,
+    idDecF14 int,
+    idViewProd nvarchar(3),
+    P11 numeric(18,5)
+);
+
+CREATE TABLE DecF15 (
+    id INTEGER PRIMARY KEY,
+    IdDecHeader int,
+    P2 numeric(18,5),
+    P3 numeric(18,5),
+    P4 numeric(18,5),
+    P9 numeric(18,5),
+    P10 numeric(18,5),
+    P11 numeric(18,5),
+    P12 numeric(18,5),
+    P13 numeric(18,5),
+    idOrg int
+);
+
+CREATE TABLE DecF15Vendor (
+    idDecF15Vendor INTEGER PRIMARY KEY,
+    idDecF15 int,
+    idVendor int,
+    P8 numeric(18,5)
+);
+
+CREATE TABLE DecF15ViewProg (
+    idDecF15ViewProg INTEGER PRIMARY KEY,
+    idDecF15 int,
+    idViewProg nvarchar(3),
+    P16 numeric(18,5)
+);
+
+CREATE TABLE DecF16 (
+    id INTEGER PRIMARY KEY,
+    IdDecHeader int,
+    P3 nvarchar(3),
+    P4 numeric(18,5),
+    P5 numeric(18,5),
+    P6 numeric(18,5),
+    P7 numeric(18,5),
+    P8 numeric(18,5),
+    P9 numeric(18,5),
+    P10 numeric(18,5),
+    P11 numeric(18,5),
+    P12 numeric(18,5),
+    P13 numeric(18,5),
+    P14 numeric(18,5),
+    P15 numeric(18,5),
+    P16 numeric(18,5),
+    P17 numeric(18,5),
+    P18 numeric(18,5),
+    P19 numeric(18,5),
+    P20 numeric(18,5),
+    P21 numeric(18,5),
+    P22 numeric(18,5),
+    P23 numeric(18,5),
+    idOrg int,
+    P24 numeric(18,5)
+);
+
+CREATE TABLE DecF17 (
+    id INTEGER PRIMARY KEY,
+    IdDecHeader int,
+    P4 numeric(18,5),
+    P5 numeric(18,5),
+    P6 numeric(18,5),
+    P7 numeric(18,5),
+    P8 numeric(18,5),
+    P9 numeric(18,5),
+    idOrg int
+);
+
+CREATE TABLE DecF18 (
+    id INTEGER PRIMARY KEY,
+    IdDecHeader int,
+    P4 numeric(18,5),
+    idOrg int
+);
+
+CREATE TABLE DecF18Recipient (
+    id INTEGER PRIMARY KEY,
+    idDecF18 int,
+    idRecipient int,
+    idLicense int
+);
+
+CREATE TABLE DecF18Supply (
+    id INTEGER PRIMARY KEY,
+    idDecF18Recipient int,
+    P10 datetime,
+    P11 nvarchar(50),
+    P12 nvarchar(50),
+    P13 numeric(18,5)
+);
+
+CREATE TABLE DecF18Return (
+    id INTEGER PRIMARY KEY,
+    idDecF18Recipient int,
+    P14 datetime,
+    P15 nvarchar(50),
+    P16 nvarchar(50),
+    P17 numeric(18,5)
+);
+
+CREATE TABLE wrk_contr_licenses (
+    id INTEGER PRIMARY KEY,
+    ref_contr_id int,
+    series nvarchar(50),
+    number nvarchar(50),
+    dateBegin datetime,
+    dateEnd datetime,
+    Vidana nvarchar(255)
+);

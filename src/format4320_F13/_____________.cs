@@ -1,5 +1,134 @@
-namespace format4320_F13 {
+namespace Declarant_Alko.format4320_F13 {
     using System.Xml.Serialization;
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+    public partial class Файл {
+        
+        private ФайлФормаОтч формаОтчField;
+        
+        private ФайлДокумент документField;
+        
+        private string датаДокField;
+        
+        private string версФормField;
+        
+        private string наимПрогField;
+        
+        public ФайлФормаОтч ФормаОтч {
+            get {
+                return this.формаОтчField;
+            }
+            set {
+                this.формаОтчField = value;
+            }
+        }
+        
+        public ФайлДокумент Документ {
+            get {
+                return this.документField;
+            }
+            set {
+                this.документField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string ДатаДок {
+            get {
+                return this.датаДокField;
+            }
+            set {
+                this.датаДокField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string ВерсФорм {
+            get {
+                return this.версФормField;
+            }
+            set {
+                this.версФормField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string НаимПрог {
+            get {
+                return this.наимПрогField;
+            }
+            set {
+                this.наимПрогField = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class ФайлФормаОтч {
+        
+        private object первичнаяField;
+        
+        private ФайлФормаОтчКорректирующая корректирующаяField;
+        
+        private string номФормField;
+        
+        private string годПериодОтчField;
+        
+        public object Первичная {
+            get {
+                return this.первичнаяField;
+            }
+            set {
+                this.первичнаяField = value;
+            }
+        }
+        
+        public ФайлФормаОтчКорректирующая Корректирующая {
+            get {
+                return this.корректирующаяField;
+            }
+            set {
+                this.корректирующаяField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string НомФорм {
+            get {
+                return this.номФормField;
+            }
+            set {
+                this.номФормField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string ГодПериодОтч {
+            get {
+                return this.годПериодОтчField;
+            }
+            set {
+                this.годПериодОтчField = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class ФайлФормаОтчКорректирующая {
+        
+        private string номерКоррField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string НомерКорр {
+            get {
+                return this.номерКоррField;
+            }
+            set {
+                this.номерКоррField = value;
+            }
+        }
+    }
     
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public partial class ФайлДокумент {

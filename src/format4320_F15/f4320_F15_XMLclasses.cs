@@ -1,4 +1,4 @@
-namespace format4320_F15 {
+namespace Declarant_Alko.format4320_F15 {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]

@@ -9,6 +9,7 @@ using System.Data.SqlServerCe;
 using DBL;
 using Declarant_Alko.baseDataSet1TableAdapters;
 using Declarant_Alko.DataSet_f13_F14_F15TableAdapters;
+using wrk_orgTableAdapter = Declarant_Alko.DataSet_f13_F14_F15TableAdapters.wrk_orgTableAdapter;
 using System.Xml.Serialization;
 using Declaring;
 
