@@ -37,8 +37,9 @@ namespace Declarant_Alko.modalDialogs
 
         /// <summary>
         /// Writes the declaration in the format chosen in comboBox1 by the writer of its form
-        /// (DecHeader.type_id): "4.30" format430, "4.31" format431, "4.20" (typed in) this
-        /// form's own writers, which write ВерсФорм 4.20.
+        /// (DecHeader.type_id): "4.30" format430, "4.31" format431, "4.32" format432 (forms 13 to
+        /// 15), "4.33" format433 (forms 16 to 18), "4.20" (typed in) this form's own writers,
+        /// which write ВерсФорм 4.20.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -81,7 +82,22 @@ namespace Declarant_Alko.modalDialogs
                         case "12": format431.Decl12(decid, path, dtp1, comboBox1.Text); break;
                     }
                     break;
-                // "4.32" and "4.33" (forms 13 to 18: format432, format433) go here.
+                case "4.32":
+                    switch (form)
+                    {
+                        case "13": format432.Dec_F13(decid, path, dtp1, comboBox1.Text); break;
+                        case "14": format432.Dec_F14(decid, path, dtp1, comboBox1.Text); break;
+                        case "15": format432.Dec_F15(decid, path, dtp1, comboBox1.Text); break;
+                    }
+                    break;
+                case "4.33":
+                    switch (form)
+                    {
+                        case "16": format433.Dec_F16(decid, path, dtp1, comboBox1.Text); break;
+                        case "17": format433.Dec_F17(decid, path, dtp1, comboBox1.Text); break;
+                        case "18": format433.Dec_F18(decid, path, dtp1, comboBox1.Text); break;
+                    }
+                    break;
                 case "4.20":
                     // Form 8 has no 4.20 writer. Of two or three writers for one form, the "_30"
                     // ones are joined, as for forms 9 and 10, which have only those.
