@@ -1,7 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Windows.Forms;
 using Declarant_Alko;
+using Declarant_Alko.modalDialogs;
 using Declarant_Alko.WorkInfo;
 using Xunit;
 
@@ -15,6 +20,16 @@ namespace Declarant_Alko.Tests
     public abstract class Base : IDisposable
     {
         protected MainForm Form;
+
+        /// <summary>The texts of the message boxes answered so far.</summary>
+        protected readonly List<string> Boxes = new List<string>();
+
+        // The writers upper-case the whole path, and Mono maps a path's backslashes but not its
+        // case: the export's folder is relative (to the test's folder) and upper-case.
+        protected readonly string ExportDir = "EXPORT-" + Guid.NewGuid().ToString("N").ToUpper();
+
+        private readonly List<Timer> timers = new List<Timer>();
+        private DialogResult answer;
 
         protected Base()
         {
@@ -33,7 +48,7 @@ namespace Declarant_Alko.Tests
             Form.Dispose();
             Form = Program.Start();
             Form.Show();
-            System.Windows.Forms.Application.DoEvents();
+            Application.DoEvents();
             Activate(Form);
         }
 
@@ -46,13 +61,96 @@ namespace Declarant_Alko.Tests
         [DllImport("libX11")] private static extern int XSync(IntPtr display, bool discard);
         private static IntPtr display;
 
-        protected static void Activate(System.Windows.Forms.Form form)
+        protected static void Activate(Form form)
         {
             if (display == IntPtr.Zero)
                 display = XOpenDisplay(IntPtr.Zero);
             IntPtr window = form.Handle;
             XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref window, 1);
             XSync(display, false);
+        }
+
+        /// <summary>
+        /// Answers each message box (Mono's MessageBoxForm) shown from now on with answer, which
+        /// closes it, and keeps its text in Boxes.
+        /// </summary>
+        protected void Answer(DialogResult answer)
+        {
+            if (this.answer == DialogResult.None)
+            {
+                Timer timer = Timer();
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.DialogResult == DialogResult.None).ToArray())
+                    {
+                        Boxes.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        box.DialogResult = this.answer;
+                    }
+                };
+                timer.Start();
+            }
+            this.answer = answer;
+        }
+
+        /// <summary>
+        /// Runs act on the next open form of type T of the dialogs (shown modally by the code under test).
+        /// </summary>
+        protected void OnOpen<T>(Action<T> act) where T : Form
+        {
+            Timer timer = Timer();
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.GetType().Namespace == typeof(export).Namespace);
+                if (form == null)
+                    return;
+                timer.Dispose();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        private Timer Timer()
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timers.Add(timer);
+            return timer;
+        }
+
+        /// <summary>
+        /// Opens the export of declaration decid from the organisation's menu and, in the dialog,
+        /// types the format, the folder ExportDir and the date and clicks "выгрузить"; returns the
+        /// texts of the message boxes shown, each answered with OK.
+        /// </summary>
+        protected List<string> Export(string format, string decid = "1")
+        {
+            Directory.CreateDirectory(ExportDir);
+            int before = Boxes.Count;
+            bool clicked = false;
+            Answer(DialogResult.OK);
+            OnOpen<export>(form =>
+            {
+                clicked = true;
+                form.Controls["comboBox1"].Text = format;
+                form.Controls["textBox1"].Text = ExportDir;
+                ((DateTimePicker)form.Controls["dateTimePicker1"]).Value = new DateTime(2024, 4, 15);
+                // Clicked after this tick returns: Mono raises no tick inside a tick, and the
+                // message boxes of the click are answered by later ticks.
+                form.BeginInvoke(new Action(() =>
+                {
+                    ((Button)form.Controls["button1"]).PerformClick();
+                    form.Close();
+                }));
+            });
+            using (var host = new Form())
+            {
+                var menu = new UserControl1(new Panel(), new Panel());
+                host.Controls.Add(menu);
+                host.Show();
+                menu.listDecl.SelectedItem = menu.listDecl.Items.Cast<System.Data.DataRowView>().Single(d => d["id"].ToString() == decid);
+                menu.buttonExport.PerformClick();
+            }
+            Assert.True(clicked);
+            return Boxes.Skip(before).ToList();
         }
 
         protected static void Sql(string sql)
@@ -62,8 +160,11 @@ namespace Declarant_Alko.Tests
 
         public virtual void Dispose()
         {
+            timers.ForEach(t => t.Dispose());
             Form.Dispose();
             File.Delete(SysInf.BasePath);
+            if (Directory.Exists(ExportDir))
+                Directory.Delete(ExportDir, true);
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Declarant_Alko.modalDialogs;
 using Xunit;
@@ -16,9 +15,6 @@ namespace Declarant_Alko.Tests
     /// </summary>
     public class DialogTests : Base
     {
-        private readonly List<string> boxes = new List<string>();
-        private readonly List<Timer> timers = new List<Timer>();
-
         public DialogTests()
         {
             Sql("INSERT INTO wrk_org (id, OrgName, INN, KPP) VALUES (1, 'ООО Ромашка', '7701000001', '770101001')");
@@ -31,50 +27,6 @@ namespace Declarant_Alko.Tests
         private static void Contragents()
         {
             Sql("INSERT INTO wrk_Contragents (id, OrgName, OrgType) VALUES (7, 'ООО Завод', 1), (8, 'ООО Магазин', 1)");
-        }
-
-        // Closes the next message box (mono's MessageBoxForm) with the answer and keeps its text.
-        private void Answer(DialogResult answer)
-        {
-            Timer timer = Timer();
-            timer.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box == null)
-                    return;
-                timer.Dispose();
-                boxes.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                box.DialogResult = answer;
-            };
-            timer.Start();
-        }
-
-        // Runs act on the next open form of type T of the dialogs (shown modally by the code under test).
-        private void OnOpen<T>(Action<T> act) where T : Form
-        {
-            Timer timer = Timer();
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.GetType().Namespace == typeof(DecF2).Namespace);
-                if (form == null)
-                    return;
-                timer.Dispose();
-                act(form);
-            };
-            timer.Start();
-        }
-
-        private Timer Timer()
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timers.Add(timer);
-            return timer;
-        }
-
-        public override void Dispose()
-        {
-            timers.ForEach(t => t.Dispose());
-            base.Dispose();
         }
 
         // Picks row i of the grid as a click does (the row selected, then current), so that the
@@ -171,7 +123,7 @@ namespace Declarant_Alko.Tests
             Answer(DialogResult.OK);
             Click(d, "btnDecF2DelData");
             Assert.Equal(0, Rows("SELECT id FROM DecF2").Rows.Count);
-            Assert.Equal(new[] { "Вы действительно хотите удалить выделенную строку?", "Вы действительно хотите удалить выделенную строку?" }, boxes);
+            Assert.Equal(new[] { "Вы действительно хотите удалить выделенную строку?", "Вы действительно хотите удалить выделенную строку?" }, Boxes);
             d.Close();
         }
 
@@ -233,7 +185,7 @@ namespace Declarant_Alko.Tests
             });
             Answer(DialogResult.OK);
             Click(d, "btn_import_ost");
-            Assert.Equal("Остатки успешно добавлены.", boxes.Single());
+            Assert.Equal("Остатки успешно добавлены.", Boxes.Single());
             DataTable t = Rows("SELECT idOrg, ProdId, P6, P14, P22, P23 FROM DecF5 WHERE Hid = 5 ORDER BY idOrg");
             Assert.Equal(new[] { "2 7 5,5 0 0 5,5", "3 8 3 0 0 3" },
                 t.Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(v => Convert.ToDecimal(v).ToString("0.##")))));
@@ -243,7 +195,7 @@ namespace Declarant_Alko.Tests
             OnOpen<Import_ost>(f => Click(f, "buttonCancel"));
             Answer(DialogResult.OK);
             Click(d, "btn_import_ost");
-            Assert.Equal("Остатки не импортированы.", boxes[1]);
+            Assert.Equal("Остатки не импортированы.", Boxes[1]);
             Assert.Equal(2, Rows("SELECT id FROM DecF5 WHERE Hid = 5").Rows.Count);
             d.Close();
         }
@@ -308,7 +260,7 @@ namespace Declarant_Alko.Tests
             Answer(DialogResult.OK);
             Click(d9, "btnDecF9AddData");
             d9.Close();
-            Assert.Equal(new[] { "Заполните справочные данные", "Заполните справочные данные" }, boxes);
+            Assert.Equal(new[] { "Заполните справочные данные", "Заполните справочные данные" }, Boxes);
             Assert.Equal(0, Rows("SELECT id FROM DecF5 UNION ALL SELECT id FROM DecF9").Rows.Count);
         }
     }

@@ -1,26 +1,20 @@
-using System;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using Declarant_Alko.modalDialogs;
 using Xunit;
 
 namespace Declarant_Alko.Tests
 {
     /// <summary>
-    /// The writers of forms 13 to 15 (format432, "4.32") and 16 to 18 (format433, "4.33"), called
-    /// as the export form calls them: (decid, folder, dateTimePicker text, format).
+    /// The writers of forms 13 to 15 (format432, "4.32") and 16 to 18 (format433, "4.33"), run
+    /// by the export form's button.
     /// </summary>
     public class Export1318Tests : Base
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "exp-" + Guid.NewGuid().ToString("N"));
-
         public Export1318Tests()
         {
-            Directory.CreateDirectory(dir);
             Sql("INSERT INTO wrk_org_persons (id, Surname, Name, SecName) VALUES (1, 'Директоров', 'Иван', 'Иванович')");
             Sql("INSERT INTO wrk_org_persons (id, Surname, Name, SecName) VALUES (2, 'Счетова', 'Анна', 'Петровна')");
             Sql("INSERT INTO wrk_org_persons (id, Surname, Name, SecName) VALUES (3, 'Гражданинов', 'Пётр', 'Ильич')");
@@ -30,34 +24,8 @@ namespace Declarant_Alko.Tests
             Sql("INSERT INTO wrk_Contragents (id, OrgName, FillName, OrgType, INN, KPP, [Index], RCode, City) VALUES (7, 'ООО Покупатель', 'ООО Покупатель', 1, '7709999999', '770901001', '105000', '77', 'Москва')");
             Sql("INSERT INTO wrk_contr_licenses (id, ref_contr_id, series, number, Vidana) VALUES (5, 7, 'АБ', '123', 'ФСРАР')");
             // The program holds the chosen organisation in WorkInfo.wrk_orgd: open it as the main window does.
-            var main = new MainForm();
-            main.Show();
-            Activate(main);
-            ((Button)main.Controls.Find("orgNum$1", true)[0]).PerformClick();
-        }
-
-        [DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr name);
-        [DllImport("libX11")] private static extern IntPtr XDefaultRootWindow(IntPtr display);
-        [DllImport("libX11")] private static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
-        [DllImport("libX11")] private static extern int XChangeProperty(IntPtr display, IntPtr w, IntPtr property, IntPtr type, int format, int mode, ref IntPtr data, int n);
-        [DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
-
-        /// <summary>
-        /// btn_Click reads Form.ActiveForm, which mono takes from the root window's
-        /// _NET_ACTIVE_WINDOW; with no window manager under xvfb nobody sets it, so the test does.
-        /// </summary>
-        private static void Activate(System.Windows.Forms.Form form)
-        {
-            IntPtr d = XOpenDisplay(IntPtr.Zero), handle = form.Handle;
-            XChangeProperty(d, XDefaultRootWindow(d), XInternAtom(d, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref handle, 1);
-            XCloseDisplay(d);
-            Application.DoEvents();
-        }
-
-        public override void Dispose()
-        {
-            Directory.Delete(dir, true);
-            base.Dispose();
+            Restart();
+            ((Button)Form.Controls.Find("orgNum$1", true)[0]).PerformClick();
         }
 
         private static void Header(int id, int form, int typePK)
@@ -65,25 +33,17 @@ namespace Declarant_Alko.Tests
             Sql("INSERT INTO DecHeader (id, type_id, PrizPeriod, PrizFotch, Yearotch, typePK, korrNum, Lics) VALUES (" + id + ", " + form + ", '3', 1, 2023, " + typePK + ", '2', '')");
         }
 
-        /// <summary>Runs a writer, closing its closing "Выгрузка завершена" box, and reads the one new file.</summary>
-        private XDocument Run(Action<string, string, string, string> writer, int decid, string format)
+        /// <summary>Exports declaration decid in the format and reads (and deletes) the one file written.</summary>
+        private XDocument Run(int decid, string format)
         {
-            var before = Directory.GetFiles(dir);
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var f in Application.OpenForms.Cast<System.Windows.Forms.Form>().ToArray())
-                    if (f.GetType().Name.Contains("MessageBox")) { timer.Stop(); f.Close(); }
-            };
-            timer.Start();
-            writer(decid.ToString(), dir, "05.03.2024", format);
-            timer.Dispose();
-            string file = Directory.GetFiles(dir).Except(before).Single();
+            Assert.Equal(new[] { "Выгрузка завершена" }, Export(format, decid.ToString()));
+            string file = Directory.GetFiles(ExportDir).Single();
             string text = File.ReadAllText(file, Encoding.GetEncoding("windows-1251"));
+            File.Delete(file);
             Assert.StartsWith("<?xml version=\"1.0\" encoding=\"windows-1251\"?>", text);
             Assert.DoesNotContain("xmlns", text);
             var doc = XDocument.Parse(text);
-            Assert.Equal("05.03.2024", (string)doc.Root.Attribute("ДатаДок"));
+            Assert.Equal("15.04.2024", (string)doc.Root.Attribute("ДатаДок"));
             Assert.Equal(format, (string)doc.Root.Attribute("ВерсФорм"));
             Assert.Equal("ООО Ромашка", (string)doc.Root.Element("Документ").Element("Организация").Element("Реквизиты").Attribute("Наим"));
             return doc;
@@ -102,7 +62,7 @@ namespace Declarant_Alko.Tests
             Header(1, 13, 1);
             Sql("INSERT INTO DecF13 (id, IdDecHeader, P2, P3, P4, idOrg) VALUES (1, 1, 1.5, 2, 3, 2)");
             Sql("INSERT INTO DecF13Recipient (idRecipient, P5, idDecF13) VALUES (7, 1.25, 1)");
-            var f13 = Run(format432.Dec_F13, 1, "4.32").Root;
+            var f13 = Run(1, "4.32").Root;
             Assert.Equal("13", (string)f13.Element("ФормаОтч").Attribute("НомФорм"));
             Assert.Equal("2023", (string)f13.Element("ФормаОтч").Attribute("ГодПериодОтч"));
             Assert.NotNull(f13.Element("ФормаОтч").Element("Первичная"));
@@ -120,14 +80,14 @@ namespace Declarant_Alko.Tests
             Header(2, 14, 1);
             Sql("INSERT INTO DecF14 (id, IdDecHeader, P2, P3, P4, P5, P6, P7, P8, idOrg) VALUES (1, 2, 1, 2, 3, 4, 5, 6, 7.5, 2)");
             Sql("INSERT INTO DecF14ViewProd (idDecF14, idViewProd, P11) VALUES (1, '200', 8)");
-            var f14 = Run(format432.Dec_F14, 2, "4.32").Root;
+            var f14 = Run(2, "4.32").Root;
             Assert.Equal("7.5", (string)Path1(f14, "Документ/Сведения/СведОрг").Attribute("П000000000008"));
             Assert.Equal("200", (string)Path1(f14, "Документ/Сведения/СведОрг/Произведено/Позиции").Attribute("П000000000009"));
 
             Header(3, 15, 1);
             Sql("INSERT INTO DecF15 (id, IdDecHeader, P2, P3, P4, P9, P10, P11, P12, P13, idOrg) VALUES (1, 3, 1, 2, 3, 9, 10, 11, 12, 13, 2)");
             Sql("INSERT INTO DecF15Vendor (idDecF15, idVendor, P8) VALUES (1, 7, 2.5)");
-            var f15 = Run(format432.Dec_F15, 3, "4.32").Root;
+            var f15 = Run(3, "4.32").Root;
             Assert.Equal("13", (string)Path1(f15, "Документ/Сведения/СведОрг").Attribute("П000000000013"));
             Assert.Equal("2.5", (string)Path1(f15, "Документ/Сведения/СведОрг/Поставлено/Позиции").Attribute("П000000000017"));
             Assert.Equal("7709999999", (string)Path1(f15, "Документ/Справочники/Поставщики/Резидент/ЮЛ").Attribute("П000000000007"));
@@ -139,7 +99,7 @@ namespace Declarant_Alko.Tests
             Header(1, 16, 1);
             Sql("INSERT INTO DecF16 (IdDecHeader, P3, " + string.Join(", ", Enumerable.Range(4, 21).Select(i => "P" + i)) + ", idOrg) VALUES (1, '101', " +
                 string.Join(", ", Enumerable.Range(4, 21).Select(i => i + ".5")) + ", 2)");
-            var f16 = Run(format433.Dec_F16, 1, "4.33").Root;
+            var f16 = Run(1, "4.33").Root;
             Assert.Equal("16", (string)f16.Element("ФормаОтч").Attribute("НомФорм"));
             Assert.Equal("3", (string)f16.Element("ФормаОтч").Attribute("ПризПериодОтч"));
             Assert.NotNull(f16.Element("ФормаОтч").Element("Первичная"));
@@ -152,14 +112,14 @@ namespace Declarant_Alko.Tests
 
             Header(2, 17, 1);
             Sql("INSERT INTO DecF17 (IdDecHeader, P4, P5, P6, P7, P8, P9, idOrg) VALUES (2, 4, 5, 6, 7, 8, 9.5, 2)");
-            var f17 = Run(format433.Dec_F17, 2, "4.33").Root;
+            var f17 = Run(2, "4.33").Root;
             Assert.Equal("9.5", (string)Path1(f17, "Документ/ОбъемИспол/Испол").Attribute("П000000000009"));
 
             Header(3, 18, 1);
             Sql("INSERT INTO DecF18 (id, IdDecHeader, P4, idOrg) VALUES (1, 3, 10, 2)");
             Sql("INSERT INTO DecF18Recipient (id, idDecF18, idRecipient, idLicense) VALUES (1, 1, 7, 5)");
             Sql("INSERT INTO DecF18Supply (idDecF18Recipient, P10, P11, P12, P13) VALUES (1, '2023-03-05 00:00:00', '12', 'ТТН', 4.5)");
-            var f18 = Run(format433.Dec_F18, 3, "4.33").Root;
+            var f18 = Run(3, "4.33").Root;
             var obr = Path1(f18, "Документ/ОбъемОборота");
             Assert.Equal("true", (string)obr.Attribute("НаличиеПоставки"));
             Assert.Equal("false", (string)obr.Attribute("НаличиеВозврата"));
@@ -175,12 +135,12 @@ namespace Declarant_Alko.Tests
         public void CorrectiveReportCarriesItsNumberInsteadOfPrimary()
         {
             Header(1, 13, 2);
-            var f13 = Run(format432.Dec_F13, 1, "4.32").Root.Element("ФормаОтч");
+            var f13 = Run(1, "4.32").Root.Element("ФормаОтч");
             Assert.Null(f13.Element("Первичная"));
             Assert.Equal("2", (string)f13.Element("Корректирующая").Attribute("НомерКорр"));
 
             Header(2, 16, 2);
-            var f16 = Run(format433.Dec_F16, 2, "4.33").Root.Element("ФормаОтч");
+            var f16 = Run(2, "4.33").Root.Element("ФормаОтч");
             Assert.Null(f16.Element("Первичная"));
             Assert.Equal("2", (string)f16.Element("Корректирующая").Attribute("НомерКорр"));
         }
@@ -190,13 +150,13 @@ namespace Declarant_Alko.Tests
         {
             Sql("UPDATE wrk_org SET IDOrgPerson_Citizen = 3 WHERE id = 1");
             Header(1, 13, 1);
-            var person = Path1(Run(format432.Dec_F13, 1, "4.32").Root, "Документ/Организация/ОтветЛицо");
+            var person = Path1(Run(1, "4.32").Root, "Документ/Организация/ОтветЛицо");
             Assert.Null(person.Element("Организация"));
             Assert.Equal("Гражданинов", (string)Path1(person, "Гражданин/Фамилия"));
             Assert.Equal("Ильич", (string)Path1(person, "Гражданин/Отчество"));
 
             Header(2, 16, 1);
-            person = Path1(Run(format433.Dec_F16, 2, "4.33").Root, "Документ/Организация/ОтветЛицо");
+            person = Path1(Run(2, "4.33").Root, "Документ/Организация/ОтветЛицо");
             Assert.Equal("Директоров", (string)Path1(person, "Руководитель/Фамилия"));
         }
     }

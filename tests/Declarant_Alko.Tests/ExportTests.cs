@@ -1,25 +1,16 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
-using System.Windows.Forms;
 using System.Xml.Linq;
-using Declarant_Alko.modalDialogs;
 using Xunit;
 
 namespace Declarant_Alko.Tests
 {
     public class ExportTests : Base
     {
-        // The writers upper-case the whole path, and Mono maps a path's backslashes but not its
-        // case: the folder is relative (to the test's folder) and upper-case.
-        private readonly string dir = "EXPORT-" + Guid.NewGuid().ToString("N").ToUpper();
-
         public ExportTests()
         {
-            Directory.CreateDirectory(dir);
             Sql("INSERT INTO wrk_org_persons (id, Surname, Name, SecName) VALUES (1, 'Петров', 'Пётр', 'Петрович'), (2, 'Сидорова', 'Анна', 'Ивановна')");
             Sql("INSERT INTO wrk_org (id, INN, KPP, OrgName, Phone, Email, CCode, [Index], City, Street, DirID, BuhID, Liter, OrgType) VALUES (1, '7701234567', '770101001', 'ООО Вино', '123', 'a@b.ru', '643', '101000', 'Москва', 'Тверская', 1, 2, 'А', 1)");
             Sql("INSERT INTO wrk_org (id, KPP, OrgName, Head_id, [Index], City) VALUES (2, '770102001', 'Склад 1', 1, '101001', 'Москва'), (3, '770103001', 'Склад 2', 1, '101002', 'Химки')");
@@ -30,12 +21,7 @@ namespace Declarant_Alko.Tests
             Sql("INSERT INTO wrk_contr_licenses (id, ref_contr_id, series, number, dateBegin, dateEnd, Vidana) VALUES (5, 11, 'Б', '78ЗАП0002', '01.02.2020', '01.02.2025', 'ФС РАР'), (6, 11, 'Б', '78ЗАП0003', '01.03.2020', '01.03.2025', 'ФС РАР')");
             Declarant_Alko.WorkInfo.wrk_orgd.inn = "7701234567";
             Declarant_Alko.WorkInfo.wrk_orgd.kpp = "770101001";
-        }
-
-        public override void Dispose()
-        {
-            base.Dispose();
-            Directory.Delete(dir, true);
+            Declarant_Alko.WorkInfo.wrk_orgd.Name = "ООО Вино";
         }
 
         /// <summary>A form-11 declaration: bought from the resident and the foreign supplier at one
@@ -47,56 +33,9 @@ namespace Declarant_Alko.Tests
             Sql("INSERT INTO DecF11 (Hid, idOrg, vidCode, ProdId, P106, P107, P115, P120, P121, TTYPE) VALUES (1, '2', '200', 10, 1.5, 15.5, 16, 1, 0.25, 1), (1, '3', '261', 10, 2, 0, 1, 1, 0, 1)");
         }
 
-        /// <summary>Opens the export of declaration decid from the organisation's menu and, in the
-        /// dialog, types the format, the folder and the date and clicks "выгрузить"; returns the
-        /// texts of the message boxes shown, closing each.</summary>
-        private static List<string> Export(string format, string dir, string decid = "1")
-        {
-            var boxes = new List<string>();
-            bool clicked = false;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form[] open = Application.OpenForms.Cast<Form>().ToArray();
-                foreach (Form box in open.Where(f => f.GetType().Name == "MessageBoxForm"))
-                {
-                    boxes.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                    box.Close();
-                }
-                export form = open.OfType<export>().FirstOrDefault();
-                if (form == null || clicked)
-                    return;
-                clicked = true;
-                form.Controls["comboBox1"].Text = format;
-                form.Controls["textBox1"].Text = dir;
-                ((DateTimePicker)form.Controls["dateTimePicker1"]).Value = new DateTime(2024, 4, 15);
-                // Clicked after this tick returns: Mono raises no tick inside a tick, and the
-                // message boxes of the click are closed by later ticks.
-                form.BeginInvoke(new Action(() =>
-                {
-                    ((Button)form.Controls["button1"]).PerformClick();
-                    form.Close();
-                }));
-            };
-            using (var host = new Form())
-            {
-                Declarant_Alko.WorkInfo.wrk_orgd.Name = "ООО Вино";
-                var menu = new UserControl1(new Panel(), new Panel());
-                host.Controls.Add(menu);
-                host.Show();
-                ListBox list = (ListBox)menu.Controls.Find("listDecl", true)[0];
-                list.SelectedItem = list.Items.Cast<System.Data.DataRowView>().Single(d => d["id"].ToString() == decid);
-                timer.Start();
-                ((Button)menu.Controls.Find("buttonExport", true)[0]).PerformClick();
-                timer.Dispose();
-            }
-            Assert.True(clicked);
-            return boxes;
-        }
-
         private XElement Written(string prefix)
         {
-            string file = Directory.GetFiles(dir).Single();
+            string file = Directory.GetFiles(ExportDir).Single();
             Assert.StartsWith(prefix + "_7701234567_034_", Path.GetFileName(file).ToUpper());
             byte[] bytes = File.ReadAllBytes(file);
             Assert.StartsWith("<?xml version=\"1.0\" encoding=\"windows-1251\"?>", Encoding.ASCII.GetString(bytes));
@@ -145,8 +84,8 @@ namespace Declarant_Alko.Tests
             EveryForm();
             foreach (string n in forms.Split(','))
             {
-                Assert.Equal(new[] { "Выгрузка завершена" }, Export(format, dir, n));
-                string file = Directory.GetFiles(dir).Single();
+                Assert.Equal(new[] { "Выгрузка завершена" }, Export(format, n));
+                string file = Directory.GetFiles(ExportDir).Single();
                 XElement root = XDocument.Parse(Encoding.GetEncoding("windows-1251").GetString(File.ReadAllBytes(file))).Root;
                 Assert.Equal(format, A(root, "ВерсФорм"));
                 Assert.Equal(n, int.Parse(new string(A(root.Element("ФормаОтч"), "НомФорм").TakeWhile(char.IsDigit).ToArray())).ToString());
@@ -159,7 +98,7 @@ namespace Declarant_Alko.Tests
         public void Format430WritesForm11()
         {
             Form11("1");
-            Assert.Equal(new[] { "Выгрузка завершена" }, Export("4.30", dir));
+            Assert.Equal(new[] { "Выгрузка завершена" }, Export("4.30"));
 
             XElement file = Written("R1");
             Assert.Equal("15.04.2024", A(file, "ДатаДок"));
@@ -195,7 +134,7 @@ namespace Declarant_Alko.Tests
         public void Format431WritesForm11()
         {
             Form11("1");
-            Assert.Equal(new[] { "Выгрузка завершена" }, Export("4.31", dir));
+            Assert.Equal(new[] { "Выгрузка завершена" }, Export("4.31"));
 
             XElement file = Written("R1");
             Assert.Equal("4.31", A(file, "ВерсФорм"));
@@ -215,7 +154,7 @@ namespace Declarant_Alko.Tests
         public void Format420WritesForm11()
         {
             Form11("1");
-            Assert.Equal(new[] { "Выгрузка завершена" }, Export("4.20", dir));
+            Assert.Equal(new[] { "Выгрузка завершена" }, Export("4.20"));
 
             XElement file = Written("R1");
             Assert.Equal("4.20", A(file, "ВерсФорм"));
@@ -240,7 +179,7 @@ namespace Declarant_Alko.Tests
         public void ACorrectiveReportCarriesItsNumber(string format)
         {
             Form11("2");
-            Export(format, dir);
+            Export(format);
             XElement forma = Written("R1").Element("ФормаОтч");
             Assert.Null(forma.Element("Первичная"));
             Assert.Equal("2", A(forma.Element("Корректирующая"), "НомерКорр"));
@@ -255,7 +194,7 @@ namespace Declarant_Alko.Tests
             Sql("INSERT INTO DecHeader (id, type_id, PrizPeriod, PrizFotch, Yearotch, typePK, korrNum, Lics) VALUES (1, 12, '3', 0, 2024, 1, '', '1')");
             Sql("INSERT INTO wrk_Contragents (id, OrgName, INN, OrgType, CCode, varnumber) VALUES (13, 'Винодел', '500123456789', 2, '112', '190000002')");
             Sql("INSERT INTO DecF12 (Hid, idOrg, vidCode, ProdId, idPost, P29, P210, P211, P212, TTYPE) VALUES (1, '2', '200', 13, 11, '10.02.2024', 'Н-1', '', 12.5, 2)");
-            Assert.Equal(new[] { "Выгрузка завершена" }, Export(format, dir));
+            Assert.Equal(new[] { "Выгрузка завершена" }, Export(format));
 
             XElement refs = Written("R2").Element("Справочники");
             Assert.Equal(new[] { "11" }, refs.Elements("Поставщики").Select(p => A(p, "ИдПостав")));
@@ -269,10 +208,10 @@ namespace Declarant_Alko.Tests
         {
             Sql("INSERT INTO DecHeader (id, type_id, PrizPeriod, PrizFotch, Yearotch, typePK, korrNum, Lics) VALUES (1, 5, '3', 0, 2024, 1, '', '1')");
             Declarant_Alko.WorkInfo.wrk_orgd.inn = "770123456789";
-            List<string> boxes = Export(format, dir);
+            List<string> boxes = Export(format);
 
             Assert.Contains("только юридическими лицами", boxes.Single());
-            Assert.Empty(Directory.GetFiles(dir));
+            Assert.Empty(Directory.GetFiles(ExportDir));
             Assert.EndsWith("\tinfo:\tDecl5 \tОшибка выгрузки декларации №5" + boxes[0], File.ReadAllText(@"C:\Temp\Declarant-Alko\log.txt").TrimEnd());
         }
     }
