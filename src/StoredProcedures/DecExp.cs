@@ -291,7 +291,7 @@ namespace Declarant_Alko.StoredProcedures
         {
             return "SELECT DISTINCT idPost, idLic FROM " + table +
                              " WHERE TTYPE = 1 and (vidCode = '" + Literal(vid) + "') AND (ProdId = " +
-                             prod + ") and (idOrg = " + suborg + ") and TTYPE = 2  and Hid = " + hid;
+                             prod + ") and (idOrg = " + suborg + ")  and Hid = " + hid;
 
         }
 
