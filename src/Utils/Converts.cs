@@ -423,7 +423,7 @@ namespace Utils
             // Accepts either separator because value.ToString follows the current culture.
             string str = Regex.Match(value.ToString(), @"([.,])\d+").Value;
             if (str.Length - 1 > precision)
-                valueInp = System.Convert.ToDouble((valueInp.ToString()).Remove(valueInp.ToString().Length - 1));
+                valueInp = System.Convert.ToDouble(valueInp.ToString("F" + (precision + 1)).Remove(valueInp.ToString("F" + (precision + 1)).Length - 1));
             return valueInp.ToString();
         }
         #region Дополнительные получения даты
