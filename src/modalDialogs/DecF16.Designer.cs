@@ -6,7 +6,6 @@ namespace Declarant_Alko.modalDialogs
 
         protected override void Dispose(bool disposing)
         {
-            disposing = false;
             if (disposing && (components != null))
             {
                 components.Dispose();
