@@ -200,14 +200,14 @@ namespace Declarant_Alko.modalDialogs
         }
 
         /// <summary>
-        /// Loads the selected grid row into the edit fields and combos. Cell values are read by
+        /// Loads the grid row being entered into the edit fields and combos. Cell values are read by
         /// column name, so renaming a column breaks this.
         /// </summary>
         private void dgv_DecF5_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
             if (dgv_DecF5.SelectedRows.Count > 0)
             {
-                DataGridViewRow row = dgv_DecF5.SelectedRows[0];
+                DataGridViewRow row = dgv_DecF5.Rows[e.RowIndex];
                 p6.Text = row.Cells["p6DataGridViewTextBoxColumn"].Value.ToString();
                 p7.Text = row.Cells["p7DataGridViewTextBoxColumn"].Value.ToString();
                 p8.Text = row.Cells["p8DataGridViewTextBoxColumn"].Value.ToString();
