@@ -2339,10 +2339,10 @@ namespace Declarant_Alko.modalDialogs
                             else
                                 xw.WriteAttributeString("П000000000004", provod.Rows[p][24].ToString().Replace(',', '.'));
 
-                            // Only "112", "398" and "51" in column 21, compared untrimmed, take
-                            // П000000000005 from column 22. Every other value, "051" and "417"
-                            // included, takes column 1.
-                            if (provod.Rows[p][21].ToString() == "112" || provod.Rows[p][21].ToString() == "398" || provod.Rows[p][21].ToString() == "51")
+                            // Only "112", "398", "51", "051" and "417" in column 21, compared
+                            // untrimmed, take П000000000005 from column 22. Every other value
+                            // takes column 1.
+                            if (provod.Rows[p][21].ToString() == "112" || provod.Rows[p][21].ToString() == "398" || provod.Rows[p][21].ToString() == "51" || provod.Rows[p][21].ToString() == "051" || provod.Rows[p][21].ToString() == "417")
                             {
                                 xw.WriteAttributeString("П000000000005", provod.Rows[p][22].ToString().Replace(',', '.'));
                             }

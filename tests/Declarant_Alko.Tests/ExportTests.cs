@@ -201,6 +201,18 @@ namespace Declarant_Alko.Tests
             Assert.Single(refs.Elements("ПроизводителиИмпортеры").Descendants("ФЛ").Attributes("П000000000005"));
         }
 
+        [Fact]
+        public void Format431Form5TakesAnArmenianProducersRegistrationNumber()
+        {
+            Sql("INSERT INTO DecHeader (id, type_id, PrizPeriod, PrizFotch, Yearotch, typePK, korrNum, Lics) VALUES (1, 5, '3', 0, 2024, 1, '', '1')");
+            Sql("INSERT INTO wrk_Contragents (id, OrgName, INN, OrgType, CCode, varnumber) VALUES (13, 'Арарат', '0200000001', 3, '051', 'AM-1')");
+            Sql("INSERT INTO DecF5 (Hid, idOrg, vidCode, ProdId, P6, P24) VALUES (1, '2', '200', 13, 1.5, 2)");
+            Export("4.31");
+
+            XElement producer = Written("D5").Element("Документ").Element("ОбъемОборота").Element("Оборот").Element("СведПроизвИмпорт");
+            Assert.Equal("AM-1", A(producer, "П000000000005"));
+        }
+
         [Theory]
         [InlineData("4.30")]
         [InlineData("4.31")]
