@@ -16,7 +16,6 @@ namespace Declarant_Alko.modalDialogs
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            disposing = false;
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -21,12 +21,8 @@ namespace Declarant_Alko.modalDialogs
             hid = _hid;
         }
 
-        /// <summary>
-        /// disposing is forced to false here, so components is never disposed by this override.
-        /// </summary>
         protected override void Dispose(bool disposing)
         {
-            disposing = false;
             if (disposing && (components != null))
             {
                 components.Dispose();
