@@ -252,7 +252,7 @@ namespace Declarant_Alko.modalDialogs
         }
 
         /// <summary>
-        /// Copies the selected row into the input boxes so it can be edited. The boxes use the
+        /// Copies the row being entered into the input boxes so it can be edited. The boxes use the
         /// lower-case names p4..p24 and the columns the upper-case P4Column..P24Column.
         /// </summary>
         private void dgv_DecF1_RowEnter(object sender, DataGridViewCellEventArgs e)
@@ -261,27 +261,27 @@ namespace Declarant_Alko.modalDialogs
             // yet, so the boxes are only filled when a row is selected.
             if (dgv_DecF16.SelectedRows.Count > 0)//только при выделенной строке
             {
-                p4.Text = dgv_DecF16.SelectedRows[0].Cells["P4Column"].Value.ToString();
-                p5.Text = dgv_DecF16.SelectedRows[0].Cells["P5Column"].Value.ToString();
-                p6.Text = dgv_DecF16.SelectedRows[0].Cells["P6Column"].Value.ToString();
-                p7.Text = dgv_DecF16.SelectedRows[0].Cells["P7Column"].Value.ToString();
-                p8.Text = dgv_DecF16.SelectedRows[0].Cells["P8Column"].Value.ToString();
-                p9.Text = dgv_DecF16.SelectedRows[0].Cells["P9Column"].Value.ToString();
-                p10.Text = dgv_DecF16.SelectedRows[0].Cells["P10Column"].Value.ToString();
-                p11.Text = dgv_DecF16.SelectedRows[0].Cells["P11Column"].Value.ToString();
-                p12.Text = dgv_DecF16.SelectedRows[0].Cells["P12Column"].Value.ToString();
-                p13.Text = dgv_DecF16.SelectedRows[0].Cells["P13Column"].Value.ToString();
-                p14.Text = dgv_DecF16.SelectedRows[0].Cells["P14Column"].Value.ToString();
-                p15.Text = dgv_DecF16.SelectedRows[0].Cells["P15Column"].Value.ToString();
-                p16.Text = dgv_DecF16.SelectedRows[0].Cells["P16Column"].Value.ToString();
-                p17.Text = dgv_DecF16.SelectedRows[0].Cells["P17Column"].Value.ToString();
-                p18.Text = dgv_DecF16.SelectedRows[0].Cells["P18Column"].Value.ToString();
-                p19.Text = dgv_DecF16.SelectedRows[0].Cells["P19Column"].Value.ToString();
-                p20.Text = dgv_DecF16.SelectedRows[0].Cells["P20Column"].Value.ToString();
-                p21.Text = dgv_DecF16.SelectedRows[0].Cells["P21Column"].Value.ToString();
-                p22.Text = dgv_DecF16.SelectedRows[0].Cells["P22Column"].Value.ToString();
-                p23.Text = dgv_DecF16.SelectedRows[0].Cells["P23Column"].Value.ToString();
-                p24.Text = dgv_DecF16.SelectedRows[0].Cells["P24Column"].Value.ToString();
+                p4.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P4Column"].Value.ToString();
+                p5.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P5Column"].Value.ToString();
+                p6.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P6Column"].Value.ToString();
+                p7.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P7Column"].Value.ToString();
+                p8.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P8Column"].Value.ToString();
+                p9.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P9Column"].Value.ToString();
+                p10.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P10Column"].Value.ToString();
+                p11.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P11Column"].Value.ToString();
+                p12.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P12Column"].Value.ToString();
+                p13.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P13Column"].Value.ToString();
+                p14.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P14Column"].Value.ToString();
+                p15.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P15Column"].Value.ToString();
+                p16.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P16Column"].Value.ToString();
+                p17.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P17Column"].Value.ToString();
+                p18.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P18Column"].Value.ToString();
+                p19.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P19Column"].Value.ToString();
+                p20.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P20Column"].Value.ToString();
+                p21.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P21Column"].Value.ToString();
+                p22.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P22Column"].Value.ToString();
+                p23.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P23Column"].Value.ToString();
+                p24.Text = dgv_DecF16.Rows[e.RowIndex].Cells["P24Column"].Value.ToString();
             }
         }
 

@@ -1242,22 +1242,22 @@ namespace Declarant_Alko.modalDialogs
         {
             if (dgv_DecF2.SelectedRows.Count >0)
             {
-                p331.Text = dgv_DecF2.SelectedRows[0].Cells["p33"].Value.ToString();
-                p3.Text = dgv_DecF2.SelectedRows[0].Cells["p3DataGridViewTextBoxColumn"].Value.ToString();
-                p4.Text = dgv_DecF2.SelectedRows[0].Cells["p4DataGridViewTextBoxColumn"].Value.ToString();
-                p5.Text = dgv_DecF2.SelectedRows[0].Cells["p5DataGridViewTextBoxColumn"].Value.ToString();
-                p6.Text = dgv_DecF2.SelectedRows[0].Cells["p6DataGridViewTextBoxColumn"].Value.ToString();
-                p7.Text = dgv_DecF2.SelectedRows[0].Cells["p7DataGridViewTextBoxColumn"].Value.ToString();
-                p8.Text = dgv_DecF2.SelectedRows[0].Cells["p8DataGridViewTextBoxColumn"].Value.ToString();
-                p10.Text = dgv_DecF2.SelectedRows[0].Cells["p10DataGridViewTextBoxColumn"].Value.ToString();
-                p11.Text = dgv_DecF2.SelectedRows[0].Cells["p11DataGridViewTextBoxColumn"].Value.ToString();
-                p12.Text = dgv_DecF2.SelectedRows[0].Cells["p12DataGridViewTextBoxColumn"].Value.ToString();
-                p13.Text = dgv_DecF2.SelectedRows[0].Cells["p13DataGridViewTextBoxColumn"].Value.ToString();
-                p14.Text = dgv_DecF2.SelectedRows[0].Cells["p14DataGridViewTextBoxColumn"].Value.ToString();
-                p15.Text = dgv_DecF2.SelectedRows[0].Cells["p15DataGridViewTextBoxColumn"].Value.ToString();
-                p16.Text = dgv_DecF2.SelectedRows[0].Cells["p16DataGridViewTextBoxColumn"].Value.ToString();
-                p17.Text = dgv_DecF2.SelectedRows[0].Cells["p17DataGridViewTextBoxColumn"].Value.ToString();
-                comboBox5.SelectedValue = dgv_DecF2.SelectedRows[0].Cells["vidCodeDataGridViewTextBoxColumn"].Value.ToString();
+                p331.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p33"].Value.ToString();
+                p3.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p3DataGridViewTextBoxColumn"].Value.ToString();
+                p4.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p4DataGridViewTextBoxColumn"].Value.ToString();
+                p5.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p5DataGridViewTextBoxColumn"].Value.ToString();
+                p6.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p6DataGridViewTextBoxColumn"].Value.ToString();
+                p7.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p7DataGridViewTextBoxColumn"].Value.ToString();
+                p8.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p8DataGridViewTextBoxColumn"].Value.ToString();
+                p10.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p10DataGridViewTextBoxColumn"].Value.ToString();
+                p11.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p11DataGridViewTextBoxColumn"].Value.ToString();
+                p12.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p12DataGridViewTextBoxColumn"].Value.ToString();
+                p13.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p13DataGridViewTextBoxColumn"].Value.ToString();
+                p14.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p14DataGridViewTextBoxColumn"].Value.ToString();
+                p15.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p15DataGridViewTextBoxColumn"].Value.ToString();
+                p16.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p16DataGridViewTextBoxColumn"].Value.ToString();
+                p17.Text = dgv_DecF2.Rows[e.RowIndex].Cells["p17DataGridViewTextBoxColumn"].Value.ToString();
+                comboBox5.SelectedValue = dgv_DecF2.Rows[e.RowIndex].Cells["vidCodeDataGridViewTextBoxColumn"].Value.ToString();
             }
         }
 
