@@ -2,7 +2,7 @@
 // the DataSet's fields, constructors and table properties, the RowChangeEvent delegates, the
 // missing members of the DataTables that are split over the pieces, the Row classes of
 // wrk_org_persons, org_lic and wrk_adresses, and the RowChangeEvent classes. The DataTable
-// classes that no piece holds at all are in ReportDS.Missing.2.cs.
+// classes that no piece holds at all are in ReportDS.Tables.cs.
 // No piece names the columns of wrk_org_persons, org_lic and wrk_adresses: they take those of
 // the persons table as DecExp.org() reads it (id, Surname, Name, SecName), of the licence query
 // DecExp.orglic() (code, Series, Number, DateBegin, DateEnd) and of the address record

@@ -1,6 +1,6 @@
 // Part of the typed DataSet ReportDS: the DataTable classes that none of the other ReportDS
 // pieces holds. Their columns and types are those that their Row classes read (for
-// wrk_org_persons and org_lic, see ReportDS.Missing.cs).
+// wrk_org_persons and org_lic, see ReportDS.DataSetMembers.cs).
 #pragma warning disable 1591
 
 namespace Declarant_Alko {
