@@ -749,32 +749,32 @@ namespace Declarant_Alko {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.jy != null)) {
-                    this.jy(this, new Dec1_ARowChangeEvent(((Dec1_ARow)(e.Row)), e.Action));
+                if ((this.Dec1_ARowChangedEvent != null)) {
+                    this.Dec1_ARowChangedEvent(this, new Dec1_ARowChangeEvent(((Dec1_ARow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.jx != null)) {
-                    this.jx(this, new Dec1_ARowChangeEvent(((Dec1_ARow)(e.Row)), e.Action));
+                if ((this.Dec1_ARowChangingEvent != null)) {
+                    this.Dec1_ARowChangingEvent(this, new Dec1_ARowChangeEvent(((Dec1_ARow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ka != null)) {
-                    this.ka(this, new Dec1_ARowChangeEvent(((Dec1_ARow)(e.Row)), e.Action));
+                if ((this.Dec1_ARowDeletedEvent != null)) {
+                    this.Dec1_ARowDeletedEvent(this, new Dec1_ARowChangeEvent(((Dec1_ARow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.jz != null)) {
-                    this.jz(this, new Dec1_ARowChangeEvent(((Dec1_ARow)(e.Row)), e.Action));
+                if ((this.Dec1_ARowDeletingEvent != null)) {
+                    this.Dec1_ARowDeletingEvent(this, new Dec1_ARowChangeEvent(((Dec1_ARow)(e.Row)), e.Action));
                 }
             }
             
@@ -1257,13 +1257,13 @@ namespace Declarant_Alko {
             
             private global::System.Data.DataColumn columnP24;
             
-            private DecF5RowChangeEventHandler lm;
+            private DecF5RowChangeEventHandler DecF5RowChangingEvent;
             
-            private DecF5RowChangeEventHandler ln;
+            private DecF5RowChangeEventHandler DecF5RowChangedEvent;
             
-            private DecF5RowChangeEventHandler lo;
+            private DecF5RowChangeEventHandler DecF5RowDeletingEvent;
             
-            private DecF5RowChangeEventHandler lp;
+            private DecF5RowChangeEventHandler DecF5RowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DecF5DataTable() {
@@ -1433,13 +1433,13 @@ namespace Declarant_Alko {
             
             private global::System.Data.DataColumn columnVidana;
             
-            private DecF6_BVRowChangeEventHandler mg;
+            private DecF6_BVRowChangeEventHandler DecF6_BVRowChangingEvent;
             
-            private DecF6_BVRowChangeEventHandler mh;
+            private DecF6_BVRowChangeEventHandler DecF6_BVRowChangedEvent;
             
-            private DecF6_BVRowChangeEventHandler mi;
+            private DecF6_BVRowChangeEventHandler DecF6_BVRowDeletingEvent;
             
-            private DecF6_BVRowChangeEventHandler mj;
+            private DecF6_BVRowChangeEventHandler DecF6_BVRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DecF6_BVDataTable() {
@@ -1650,44 +1650,44 @@ namespace Declarant_Alko {
             public event DecF6_BVRowChangeEventHandler DecF6_BVRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.mg += value;
+                    this.DecF6_BVRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.mg -= value;
+                    this.DecF6_BVRowChangingEvent -= value;
                 }
             }
             
             public event DecF6_BVRowChangeEventHandler DecF6_BVRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.mh += value;
+                    this.DecF6_BVRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.mh -= value;
+                    this.DecF6_BVRowChangedEvent -= value;
                 }
             }
             
             public event DecF6_BVRowChangeEventHandler DecF6_BVRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.mi += value;
+                    this.DecF6_BVRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.mi -= value;
+                    this.DecF6_BVRowDeletingEvent -= value;
                 }
             }
             
             public event DecF6_BVRowChangeEventHandler DecF6_BVRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.mj += value;
+                    this.DecF6_BVRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.mj -= value;
+                    this.DecF6_BVRowDeletedEvent -= value;
                 }
             }
             
@@ -1883,13 +1883,13 @@ namespace Declarant_Alko {
             
             private global::System.Data.DataColumn columnMid;
             
-            private DecF12_1BRowChangeEventHandler nu;
+            private DecF12_1BRowChangeEventHandler DecF12_1BRowChangingEvent;
             
-            private DecF12_1BRowChangeEventHandler nv;
+            private DecF12_1BRowChangeEventHandler DecF12_1BRowChangedEvent;
             
-            private DecF12_1BRowChangeEventHandler nw;
+            private DecF12_1BRowChangeEventHandler DecF12_1BRowDeletingEvent;
             
-            private DecF12_1BRowChangeEventHandler nx;
+            private DecF12_1BRowChangeEventHandler DecF12_1BRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DecF12_1BDataTable() {
@@ -2079,44 +2079,44 @@ namespace Declarant_Alko {
             public event DecF12_1BRowChangeEventHandler DecF12_1BRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.nu += value;
+                    this.DecF12_1BRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.nu -= value;
+                    this.DecF12_1BRowChangingEvent -= value;
                 }
             }
             
             public event DecF12_1BRowChangeEventHandler DecF12_1BRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.nv += value;
+                    this.DecF12_1BRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.nv -= value;
+                    this.DecF12_1BRowChangedEvent -= value;
                 }
             }
             
             public event DecF12_1BRowChangeEventHandler DecF12_1BRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.nw += value;
+                    this.DecF12_1BRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.nw -= value;
+                    this.DecF12_1BRowDeletingEvent -= value;
                 }
             }
             
             public event DecF12_1BRowChangeEventHandler DecF12_1BRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.nx += value;
+                    this.DecF12_1BRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.nx -= value;
+                    this.DecF12_1BRowDeletedEvent -= value;
                 }
             }
             
@@ -2266,44 +2266,44 @@ namespace Declarant_Alko {
             public event DecF12_2BRowChangeEventHandler DecF12_2BRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.oc += value;
+                    this.DecF12_2BRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.oc -= value;
+                    this.DecF12_2BRowChangingEvent -= value;
                 }
             }
             
             public event DecF12_2BRowChangeEventHandler DecF12_2BRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.od += value;
+                    this.DecF12_2BRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.od -= value;
+                    this.DecF12_2BRowChangedEvent -= value;
                 }
             }
             
             public event DecF12_2BRowChangeEventHandler DecF12_2BRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.oe += value;
+                    this.DecF12_2BRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.oe -= value;
+                    this.DecF12_2BRowDeletingEvent -= value;
                 }
             }
             
             public event DecF12_2BRowChangeEventHandler DecF12_2BRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.of += value;
+                    this.DecF12_2BRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.of -= value;
+                    this.DecF12_2BRowDeletedEvent -= value;
                 }
             }
             
@@ -2420,32 +2420,32 @@ namespace Declarant_Alko {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.od != null)) {
-                    this.od(this, new DecF12_2BRowChangeEvent(((DecF12_2BRow)(e.Row)), e.Action));
+                if ((this.DecF12_2BRowChangedEvent != null)) {
+                    this.DecF12_2BRowChangedEvent(this, new DecF12_2BRowChangeEvent(((DecF12_2BRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.oc != null)) {
-                    this.oc(this, new DecF12_2BRowChangeEvent(((DecF12_2BRow)(e.Row)), e.Action));
+                if ((this.DecF12_2BRowChangingEvent != null)) {
+                    this.DecF12_2BRowChangingEvent(this, new DecF12_2BRowChangeEvent(((DecF12_2BRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.of != null)) {
-                    this.of(this, new DecF12_2BRowChangeEvent(((DecF12_2BRow)(e.Row)), e.Action));
+                if ((this.DecF12_2BRowDeletedEvent != null)) {
+                    this.DecF12_2BRowDeletedEvent(this, new DecF12_2BRowChangeEvent(((DecF12_2BRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.oe != null)) {
-                    this.oe(this, new DecF12_2BRowChangeEvent(((DecF12_2BRow)(e.Row)), e.Action));
+                if ((this.DecF12_2BRowDeletingEvent != null)) {
+                    this.DecF12_2BRowDeletingEvent(this, new DecF12_2BRowChangeEvent(((DecF12_2BRow)(e.Row)), e.Action));
                 }
             }
             
@@ -2544,13 +2544,13 @@ namespace Declarant_Alko {
             
             private global::System.Data.DataColumn columnLiter;
             
-            private wrk_adressesRowChangeEventHandler pp;
+            private wrk_adressesRowChangeEventHandler wrk_adressesRowChangingEvent;
             
-            private wrk_adressesRowChangeEventHandler pq;
+            private wrk_adressesRowChangeEventHandler wrk_adressesRowChangedEvent;
             
-            private wrk_adressesRowChangeEventHandler pr;
+            private wrk_adressesRowChangeEventHandler wrk_adressesRowDeletingEvent;
             
-            private wrk_adressesRowChangeEventHandler ps;
+            private wrk_adressesRowChangeEventHandler wrk_adressesRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public wrk_adressesDataTable() {
@@ -2677,44 +2677,44 @@ namespace Declarant_Alko {
             public event wrk_adressesRowChangeEventHandler wrk_adressesRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pp += value;
+                    this.wrk_adressesRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pp -= value;
+                    this.wrk_adressesRowChangingEvent -= value;
                 }
             }
             
             public event wrk_adressesRowChangeEventHandler wrk_adressesRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pq += value;
+                    this.wrk_adressesRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pq -= value;
+                    this.wrk_adressesRowChangedEvent -= value;
                 }
             }
             
             public event wrk_adressesRowChangeEventHandler wrk_adressesRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.pr += value;
+                    this.wrk_adressesRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.pr -= value;
+                    this.wrk_adressesRowDeletingEvent -= value;
                 }
             }
             
             public event wrk_adressesRowChangeEventHandler wrk_adressesRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ps += value;
+                    this.wrk_adressesRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ps -= value;
+                    this.wrk_adressesRowDeletedEvent -= value;
                 }
             }
             

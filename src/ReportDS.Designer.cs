@@ -772,13 +772,13 @@ namespace Declarant_Alko {
 
             private global::System.Data.DataColumn columnMid;
 
-            private Dec1RowChangeEventHandler jt;
+            private Dec1RowChangeEventHandler Dec1RowChangingEvent;
             
-            private Dec1RowChangeEventHandler ju;
+            private Dec1RowChangeEventHandler Dec1RowChangedEvent;
             
-            private Dec1RowChangeEventHandler jv;
+            private Dec1RowChangeEventHandler Dec1RowDeletingEvent;
             
-            private Dec1RowChangeEventHandler jw;
+            private Dec1RowChangeEventHandler Dec1RowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Dec1DataTable() {

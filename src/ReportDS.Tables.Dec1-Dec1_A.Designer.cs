@@ -200,44 +200,44 @@ namespace Declarant_Alko {
             public event Dec1RowChangeEventHandler Dec1RowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.jt += value;
+                    this.Dec1RowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.jt -= value;
+                    this.Dec1RowChangingEvent -= value;
                 }
             }
             
             public event Dec1RowChangeEventHandler Dec1RowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ju += value;
+                    this.Dec1RowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ju -= value;
+                    this.Dec1RowChangedEvent -= value;
                 }
             }
 
             public event Dec1RowChangeEventHandler Dec1RowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.jv += value;
+                    this.Dec1RowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.jv -= value;
+                    this.Dec1RowDeletingEvent -= value;
                 }
             }
 
             public event Dec1RowChangeEventHandler Dec1RowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.jw += value;
+                    this.Dec1RowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.jw -= value;
+                    this.Dec1RowDeletedEvent -= value;
                 }
             }
             
@@ -427,32 +427,32 @@ namespace Declarant_Alko {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ju != null)) {
-                    this.ju(this, new Dec1RowChangeEvent(((Dec1Row)(e.Row)), e.Action));
+                if ((this.Dec1RowChangedEvent != null)) {
+                    this.Dec1RowChangedEvent(this, new Dec1RowChangeEvent(((Dec1Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.jt != null)) {
-                    this.jt(this, new Dec1RowChangeEvent(((Dec1Row)(e.Row)), e.Action));
+                if ((this.Dec1RowChangingEvent != null)) {
+                    this.Dec1RowChangingEvent(this, new Dec1RowChangeEvent(((Dec1Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.jw != null)) {
-                    this.jw(this, new Dec1RowChangeEvent(((Dec1Row)(e.Row)), e.Action));
+                if ((this.Dec1RowDeletedEvent != null)) {
+                    this.Dec1RowDeletedEvent(this, new Dec1RowChangeEvent(((Dec1Row)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.jv != null)) {
-                    this.jv(this, new Dec1RowChangeEvent(((Dec1Row)(e.Row)), e.Action));
+                if ((this.Dec1RowDeletingEvent != null)) {
+                    this.Dec1RowDeletingEvent(this, new Dec1RowChangeEvent(((Dec1Row)(e.Row)), e.Action));
                 }
             }
             
@@ -582,13 +582,13 @@ namespace Declarant_Alko {
             
             private global::System.Data.DataColumn columnSuborg;
             
-            private Dec1_ARowChangeEventHandler jx;
+            private Dec1_ARowChangeEventHandler Dec1_ARowChangingEvent;
             
-            private Dec1_ARowChangeEventHandler jy;
+            private Dec1_ARowChangeEventHandler Dec1_ARowChangedEvent;
             
-            private Dec1_ARowChangeEventHandler jz;
+            private Dec1_ARowChangeEventHandler Dec1_ARowDeletingEvent;
             
-            private Dec1_ARowChangeEventHandler ka;
+            private Dec1_ARowChangeEventHandler Dec1_ARowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Dec1_ADataTable() {
@@ -813,44 +813,44 @@ namespace Declarant_Alko {
             public event Dec1_ARowChangeEventHandler Dec1_ARowChanging {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.jx += value;
+                    this.Dec1_ARowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.jx -= value;
+                    this.Dec1_ARowChangingEvent -= value;
                 }
             }
             
             public event Dec1_ARowChangeEventHandler Dec1_ARowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.jy += value;
+                    this.Dec1_ARowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.jy -= value;
+                    this.Dec1_ARowChangedEvent -= value;
                 }
             }
             
             public event Dec1_ARowChangeEventHandler Dec1_ARowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.jz += value;
+                    this.Dec1_ARowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.jz -= value;
+                    this.Dec1_ARowDeletingEvent -= value;
                 }
             }
             
             public event Dec1_ARowChangeEventHandler Dec1_ARowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ka += value;
+                    this.Dec1_ARowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ka -= value;
+                    this.Dec1_ARowDeletedEvent -= value;
                 }
             }
             

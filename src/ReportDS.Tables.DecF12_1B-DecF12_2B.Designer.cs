@@ -152,32 +152,32 @@ namespace Declarant_Alko {
             [DebuggerNonUserCode]
             protected override void OnRowChanged(DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if (nv != null) {
-                    nv(this, new DecF12_1BRowChangeEvent((DecF12_1BRow)e.Row, e.Action));
+                if (DecF12_1BRowChangedEvent != null) {
+                    DecF12_1BRowChangedEvent(this, new DecF12_1BRowChangeEvent((DecF12_1BRow)e.Row, e.Action));
                 }
             }
 
             [DebuggerNonUserCode]
             protected override void OnRowChanging(DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if (nu != null) {
-                    nu(this, new DecF12_1BRowChangeEvent((DecF12_1BRow)e.Row, e.Action));
+                if (DecF12_1BRowChangingEvent != null) {
+                    DecF12_1BRowChangingEvent(this, new DecF12_1BRowChangeEvent((DecF12_1BRow)e.Row, e.Action));
                 }
             }
 
             [DebuggerNonUserCode]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if (nx != null) {
-                    nx(this, new DecF12_1BRowChangeEvent((DecF12_1BRow)e.Row, e.Action));
+                if (DecF12_1BRowDeletedEvent != null) {
+                    DecF12_1BRowDeletedEvent(this, new DecF12_1BRowChangeEvent((DecF12_1BRow)e.Row, e.Action));
                 }
             }
 
             [DebuggerNonUserCode]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if (nw != null) {
-                    nw(this, new DecF12_1BRowChangeEvent((DecF12_1BRow)e.Row, e.Action));
+                if (DecF12_1BRowDeletingEvent != null) {
+                    DecF12_1BRowDeletingEvent(this, new DecF12_1BRowChangeEvent((DecF12_1BRow)e.Row, e.Action));
                 }
             }
 
@@ -517,10 +517,10 @@ namespace Declarant_Alko {
             private DataColumn columnpostname;
             private DataColumn columnpostinn;
             private DataColumn columnpostkpp;
-            private DecF12_2BRowChangeEventHandler oc;
-            private DecF12_2BRowChangeEventHandler od;
-            private DecF12_2BRowChangeEventHandler oe;
-            private DecF12_2BRowChangeEventHandler of;
+            private DecF12_2BRowChangeEventHandler DecF12_2BRowChangingEvent;
+            private DecF12_2BRowChangeEventHandler DecF12_2BRowChangedEvent;
+            private DecF12_2BRowChangeEventHandler DecF12_2BRowDeletingEvent;
+            private DecF12_2BRowChangeEventHandler DecF12_2BRowDeletedEvent;
 
             [DebuggerNonUserCode]
             public DecF12_2BDataTable() {

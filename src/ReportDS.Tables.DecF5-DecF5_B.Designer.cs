@@ -190,44 +190,44 @@ namespace Declarant_Alko {
             public event DecF5RowChangeEventHandler DecF5RowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.lm += value;
+                    this.DecF5RowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.lm -= value;
+                    this.DecF5RowChangingEvent -= value;
                 }
             }
 
             public event DecF5RowChangeEventHandler DecF5RowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ln += value;
+                    this.DecF5RowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ln -= value;
+                    this.DecF5RowChangedEvent -= value;
                 }
             }
 
             public event DecF5RowChangeEventHandler DecF5RowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.lo += value;
+                    this.DecF5RowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.lo -= value;
+                    this.DecF5RowDeletingEvent -= value;
                 }
             }
 
             public event DecF5RowChangeEventHandler DecF5RowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.lp += value;
+                    this.DecF5RowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.lp -= value;
+                    this.DecF5RowDeletedEvent -= value;
                 }
             }
 
@@ -424,32 +424,32 @@ namespace Declarant_Alko {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ln != null)) {
-                    this.ln(this, new DecF5RowChangeEvent(((DecF5Row)(e.Row)), e.Action));
+                if ((this.DecF5RowChangedEvent != null)) {
+                    this.DecF5RowChangedEvent(this, new DecF5RowChangeEvent(((DecF5Row)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.lm != null)) {
-                    this.lm(this, new DecF5RowChangeEvent(((DecF5Row)(e.Row)), e.Action));
+                if ((this.DecF5RowChangingEvent != null)) {
+                    this.DecF5RowChangingEvent(this, new DecF5RowChangeEvent(((DecF5Row)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.lp != null)) {
-                    this.lp(this, new DecF5RowChangeEvent(((DecF5Row)(e.Row)), e.Action));
+                if ((this.DecF5RowDeletedEvent != null)) {
+                    this.DecF5RowDeletedEvent(this, new DecF5RowChangeEvent(((DecF5Row)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.lo != null)) {
-                    this.lo(this, new DecF5RowChangeEvent(((DecF5Row)(e.Row)), e.Action));
+                if ((this.DecF5RowDeletingEvent != null)) {
+                    this.DecF5RowDeletingEvent(this, new DecF5RowChangeEvent(((DecF5Row)(e.Row)), e.Action));
                 }
             }
 
@@ -581,13 +581,13 @@ namespace Declarant_Alko {
             
             private global::System.Data.DataColumn columnP24;
 
-            private DecF5_BRowChangeEventHandler lq;
+            private DecF5_BRowChangeEventHandler DecF5_BRowChangingEvent;
 
-            private DecF5_BRowChangeEventHandler lr;
+            private DecF5_BRowChangeEventHandler DecF5_BRowChangedEvent;
 
-            private DecF5_BRowChangeEventHandler ls;
+            private DecF5_BRowChangeEventHandler DecF5_BRowDeletingEvent;
 
-            private DecF5_BRowChangeEventHandler lt;
+            private DecF5_BRowChangeEventHandler DecF5_BRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DecF5_BDataTable() {
@@ -819,44 +819,44 @@ namespace Declarant_Alko {
             public event DecF5_BRowChangeEventHandler DecF5_BRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.lq += value;
+                    this.DecF5_BRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.lq -= value;
+                    this.DecF5_BRowChangingEvent -= value;
                 }
             }
 
             public event DecF5_BRowChangeEventHandler DecF5_BRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.lr += value;
+                    this.DecF5_BRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.lr -= value;
+                    this.DecF5_BRowChangedEvent -= value;
                 }
             }
 
             public event DecF5_BRowChangeEventHandler DecF5_BRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ls += value;
+                    this.DecF5_BRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ls -= value;
+                    this.DecF5_BRowDeletingEvent -= value;
                 }
             }
 
             public event DecF5_BRowChangeEventHandler DecF5_BRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.lt += value;
+                    this.DecF5_BRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.lt -= value;
+                    this.DecF5_BRowDeletedEvent -= value;
                 }
             }
 

@@ -116,32 +116,32 @@ namespace Declarant_Alko {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.lr != null)) {
-                    this.lr(this, new DecF5_BRowChangeEvent(((DecF5_BRow)(e.Row)), e.Action));
+                if ((this.DecF5_BRowChangedEvent != null)) {
+                    this.DecF5_BRowChangedEvent(this, new DecF5_BRowChangeEvent(((DecF5_BRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.lq != null)) {
-                    this.lq(this, new DecF5_BRowChangeEvent(((DecF5_BRow)(e.Row)), e.Action));
+                if ((this.DecF5_BRowChangingEvent != null)) {
+                    this.DecF5_BRowChangingEvent(this, new DecF5_BRowChangeEvent(((DecF5_BRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.lt != null)) {
-                    this.lt(this, new DecF5_BRowChangeEvent(((DecF5_BRow)(e.Row)), e.Action));
+                if ((this.DecF5_BRowDeletedEvent != null)) {
+                    this.DecF5_BRowDeletedEvent(this, new DecF5_BRowChangeEvent(((DecF5_BRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ls != null)) {
-                    this.ls(this, new DecF5_BRowChangeEvent(((DecF5_BRow)(e.Row)), e.Action));
+                if ((this.DecF5_BRowDeletingEvent != null)) {
+                    this.DecF5_BRowDeletingEvent(this, new DecF5_BRowChangeEvent(((DecF5_BRow)(e.Row)), e.Action));
                 }
             }
             

@@ -123,32 +123,32 @@ namespace Declarant_Alko {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.mh != null)) {
-                    this.mh(this, new DecF6_BVRowChangeEvent(((DecF6_BVRow)(e.Row)), e.Action));
+                if ((this.DecF6_BVRowChangedEvent != null)) {
+                    this.DecF6_BVRowChangedEvent(this, new DecF6_BVRowChangeEvent(((DecF6_BVRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.mg != null)) {
-                    this.mg(this, new DecF6_BVRowChangeEvent(((DecF6_BVRow)(e.Row)), e.Action));
+                if ((this.DecF6_BVRowChangingEvent != null)) {
+                    this.DecF6_BVRowChangingEvent(this, new DecF6_BVRowChangeEvent(((DecF6_BVRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.mj != null)) {
-                    this.mj(this, new DecF6_BVRowChangeEvent(((DecF6_BVRow)(e.Row)), e.Action));
+                if ((this.DecF6_BVRowDeletedEvent != null)) {
+                    this.DecF6_BVRowDeletedEvent(this, new DecF6_BVRowChangeEvent(((DecF6_BVRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.mi != null)) {
-                    this.mi(this, new DecF6_BVRowChangeEvent(((DecF6_BVRow)(e.Row)), e.Action));
+                if ((this.DecF6_BVRowDeletingEvent != null)) {
+                    this.DecF6_BVRowDeletingEvent(this, new DecF6_BVRowChangeEvent(((DecF6_BVRow)(e.Row)), e.Action));
                 }
             }
 

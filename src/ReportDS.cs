@@ -34,9 +34,9 @@ namespace Declarant_Alko
 			protected override void OnRowChanged(DataRowChangeEventArgs e)
 			{
 				base.OnRowChanged(e);
-				if (this.pq != null)
+				if (this.wrk_adressesRowChangedEvent != null)
 				{
-					this.pq(this, new wrk_adressesRowChangeEvent((wrk_adressesRow)e.Row, e.Action));
+					this.wrk_adressesRowChangedEvent(this, new wrk_adressesRowChangeEvent((wrk_adressesRow)e.Row, e.Action));
 				}
 			}
 
@@ -44,9 +44,9 @@ namespace Declarant_Alko
 			protected override void OnRowChanging(DataRowChangeEventArgs e)
 			{
 				base.OnRowChanging(e);
-				if (this.pp != null)
+				if (this.wrk_adressesRowChangingEvent != null)
 				{
-					this.pp(this, new wrk_adressesRowChangeEvent((wrk_adressesRow)e.Row, e.Action));
+					this.wrk_adressesRowChangingEvent(this, new wrk_adressesRowChangeEvent((wrk_adressesRow)e.Row, e.Action));
 				}
 			}
 
@@ -54,9 +54,9 @@ namespace Declarant_Alko
 			protected override void OnRowDeleted(DataRowChangeEventArgs e)
 			{
 				base.OnRowDeleted(e);
-				if (this.ps != null)
+				if (this.wrk_adressesRowDeletedEvent != null)
 				{
-					this.ps(this, new wrk_adressesRowChangeEvent((wrk_adressesRow)e.Row, e.Action));
+					this.wrk_adressesRowDeletedEvent(this, new wrk_adressesRowChangeEvent((wrk_adressesRow)e.Row, e.Action));
 				}
 			}
 
@@ -64,9 +64,9 @@ namespace Declarant_Alko
 			protected override void OnRowDeleting(DataRowChangeEventArgs e)
 			{
 				base.OnRowDeleting(e);
-				if (this.pr != null)
+				if (this.wrk_adressesRowDeletingEvent != null)
 				{
-					this.pr(this, new wrk_adressesRowChangeEvent((wrk_adressesRow)e.Row, e.Action));
+					this.wrk_adressesRowDeletingEvent(this, new wrk_adressesRowChangeEvent((wrk_adressesRow)e.Row, e.Action));
 				}
 			}
 
