@@ -7,7 +7,7 @@ using Declarant_Alko.StoredProcedures;
 using DBL;
 using System.Data.SqlServerCe;
 using Ionic.Zip;
-using Encoder = System.Text.Encoding;
+using System.Text;
 
 namespace Declarant_Alko.modalDialogs
 {
@@ -46,7 +46,7 @@ namespace Declarant_Alko.modalDialogs
             settings.NewLineChars = ("\r\n");
             // Windows-1251 encoding is used so that Cyrillic element names and values are written
             // as single bytes. XmlWriter also states this encoding in the XML declaration.
-            settings.Encoding = Encoder.GetEncoding("windows-1251");
+            settings.Encoding = Encoding.GetEncoding("windows-1251");
             // ToUpper applies to the whole path, including the folder and the GUID hex, so the
             // file is written under an all-uppercase name.
             using (XmlWriter writer = XmlWriter.Create(F.ToUpper(), settings))
@@ -285,7 +285,7 @@ namespace Declarant_Alko.modalDialogs
             settings.Indent = true;
             settings.IndentChars = ("\t");
             settings.NewLineChars = ("\r\n");
-            settings.Encoding = Encoder.GetEncoding("windows-1251");
+            settings.Encoding = Encoding.GetEncoding("windows-1251");
             using (XmlWriter writer = XmlWriter.Create(F.ToUpper(), settings))
             {
 
