@@ -19,9 +19,8 @@ namespace Declarant_Alko.modalDialogs
         /// </summary>
         private void Decl1()
         {
-            DataTable dt4 = new DataTable();
 
-            dt4 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable dt4 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             // The file name is D1_, the INN, "0", the period code and the last digit of the year,
             // then the day, month and four-digit year of today, then a new GUID. For example,
@@ -273,9 +272,8 @@ namespace Declarant_Alko.modalDialogs
         /// </summary>
         private void Decl2()
         {
-            DataTable dt4 = new DataTable();
 
-            dt4 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable dt4 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             // The name scheme is the same as in Decl1, with prefix D2_. For example, period 3 of
             // year 2023 exported on 15 April 2023 gives D2_<INN>_033_15042023_<GUID>.XML.

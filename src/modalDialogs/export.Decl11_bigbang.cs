@@ -14,8 +14,7 @@ namespace Declarant_Alko.modalDialogs
             // This row feeds the file name: column 0 is the period code, and the 4th character of
             // the trimmed column 2 is taken. Column 2 must therefore be at least 4 characters
             // long, or Substring throws.
-            DataTable dtor = new DataTable();
-            dtor = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+            DataTable dtor = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
             string kppvr;
             // kppvr is assigned only for a non-12-character INN with a 9-character KPP and is not
             // read further on.
@@ -57,10 +56,9 @@ namespace Declarant_Alko.modalDialogs
 
                 //записываем характерестики отчета в корневой элемнт
                 x.WriteStartElement(@"ФормаОтч");
-                DataTable dt = new DataTable();
                 // This is the same query as dtor, run again. Row 0 must exist, and column 5 is
                 // reused later as the key for the organisation's licences.
-                dt = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                DataTable dt = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 x.WriteAttributeString(@"НомФорм", @"11-о");
                 x.WriteAttributeString(@"ПризПериодОтч", dt.Rows[0][0].ToString());
                 x.WriteAttributeString(@"ПризФОтч", dt.Rows[0][1].ToString());
@@ -84,8 +82,7 @@ namespace Declarant_Alko.modalDialogs
                 //в корневом элементе создаем справочники
                 x.WriteStartElement(@"Справочники");
                 //Создаем список импортеров
-                DataTable dt1 = new DataTable();
-                dt1 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.proizv("DecF11", "ProdId", decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                DataTable dt1 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.proizv("DecF11", "ProdId", decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 int imppoz = dt1.Rows.Count;
                 for (int i = 0; i < imppoz; i++)
                 {
@@ -110,8 +107,7 @@ namespace Declarant_Alko.modalDialogs
                 //закончили список импортером
 
                 //создаем список поставщиков
-                DataTable dt2 = new DataTable();
-                dt2 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.postav_r("DecF11", decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                DataTable dt2 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.postav_r("DecF11", decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 int postpoz = dt2.Rows.Count;
                 for (int i = 0; i < postpoz; i++)
                 {
@@ -123,8 +119,7 @@ namespace Declarant_Alko.modalDialogs
                     // "True"/"False" throws FormatException.
                     if (Convert.ToBoolean(dt2.Rows[i][2].ToString()))
                     {
-                        DataTable dtlic = new DataTable();
-                        dtlic = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.postav_rl(dt2.Rows[i][0].ToString()), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                        DataTable dtlic = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.postav_rl(dt2.Rows[i][0].ToString()), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                         int lic = dtlic.Rows.Count;
                         for (int ii = 0; ii < lic; ii++)
                         {
@@ -182,8 +177,7 @@ namespace Declarant_Alko.modalDialogs
                 //создаем реквизитные поля из информации о организации
                 x.WriteStartElement(@"Организация");
 
-                DataTable dt5 = new DataTable();
-                dt5 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                DataTable dt5 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 // The row count is not checked. Row 0 is read directly below and throws if the
                 // organisation table is empty.
                 int Cyslic5 = dt5.Rows.Count; //проверка существования
@@ -230,8 +224,7 @@ namespace Declarant_Alko.modalDialogs
 
                 //список лицензий связанных с отчетом
                 x.WriteStartElement(@"Лицензии");
-                DataTable dt4 = new DataTable();
-                dt4 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.orglic(dt.Rows[0][5].ToString()), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                DataTable dt4 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.orglic(dt.Rows[0][5].ToString()), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 int licpoz = dt4.Rows.Count;
                 for (int i = 0; i < licpoz; i++)
                 {
@@ -250,17 +243,15 @@ namespace Declarant_Alko.modalDialogs
                 x.WriteEndElement();
 
 
-                DataTable dt3 = new DataTable();
-                dt3 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                DataTable dt3 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 int org = dt3.Rows.Count; //проверка существования
 
 
                 for (int i = 0; i < org; i++) //список организаций
                 {
-                    DataTable dtvc = new DataTable();
                     // Column 12 of the branch row is the key used to fetch its kind codes and,
                     // further down, its turnover rows.
-                    dtvc = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.vidcodes("DecF11", dt3.Rows[i][12].ToString(), decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                    DataTable dtvc = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.vidcodes("DecF11", dt3.Rows[i][12].ToString(), decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                     int vcs = dtvc.Rows.Count; //проверка существования
                     x.WriteStartElement(@"ОбъемОборота");
                     x.WriteAttributeString(@"НаимЮЛ", dt3.Rows[i][0].ToString());
@@ -297,8 +288,7 @@ namespace Declarant_Alko.modalDialogs
                         x.WriteAttributeString(@"ПN", (w1 + 1).ToString());
                         x.WriteAttributeString("П000000000003", dtvc.Rows[w1][0].ToString());
                         // Выгружаем документ с обозначеннми параметрами
-                        DataTable dtoboroti = new DataTable();
-                        dtoboroti = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.proizvBB(dtvc.Rows[w1][0].ToString(), dt3.Rows[i][12].ToString(), decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                        DataTable dtoboroti = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.proizvBB(dtvc.Rows[w1][0].ToString(), dt3.Rows[i][12].ToString(), decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                         int PozCySl = dtoboroti.Rows.Count;
 
                         // DoEvents keeps the form responsive during the long export. It also lets

@@ -16,10 +16,9 @@ namespace Declarant_Alko.modalDialogs
         /// </summary>
         private void Decl12()
         {
-            DataTable dataTable = new DataTable();
             // Row 0 is read without a check, so a declaration with no row from formaotch throws
             // here and nothing is written.
-            dataTable = (DBL.DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+            DataTable dataTable = (DBL.DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
             if (WorkInfo.wrk_orgd.inn.Length != 12 && WorkInfo.wrk_orgd.kpp.Length == 9)
             {
                 _ = WorkInfo.wrk_orgd.kpp;
@@ -49,10 +48,9 @@ namespace Declarant_Alko.modalDialogs
                 xmlWriter.WriteAttributeString("ВерсФорм", "4.20");
                 xmlWriter.WriteAttributeString("НаимПрог", "Декларант Алко версия " + WorkInfo.SysInf.version);
                 xmlWriter.WriteStartElement("ФормаОтч");
-                DataTable dataTable2 = new DataTable();
                 // This runs the same formaotch query as the filename step and reads the same row
                 // 0.
-                dataTable2 = (DBL.DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                DataTable dataTable2 = (DBL.DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                 xmlWriter.WriteAttributeString("НомФорм", "12-о");
                 xmlWriter.WriteAttributeString("ПризПериодОтч", dataTable2.Rows[0][0].ToString());
                 xmlWriter.WriteAttributeString("ПризФОтч", dataTable2.Rows[0][1].ToString());
@@ -72,8 +70,7 @@ namespace Declarant_Alko.modalDialogs
                 }
                 xmlWriter.WriteEndElement();
                 xmlWriter.WriteStartElement("Справочники");
-                DataTable dataTable3 = new DataTable();
-                dataTable3 = (DBL.DBW.DBExecDataTable(DecExp.proizv("DecF12", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                DataTable dataTable3 = (DBL.DBW.DBExecDataTable(DecExp.proizv("DecF12", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                 int count = dataTable3.Rows.Count;
                 for (int i = 0; i < count; i++)
                 {
@@ -110,8 +107,7 @@ namespace Declarant_Alko.modalDialogs
                     }
                     xmlWriter.WriteEndElement();
                 }
-                DataTable dataTable4 = new DataTable();
-                dataTable4 = (DBL.DBW.DBExecDataTable(DecExp.postav("DecF12", decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                DataTable dataTable4 = (DBL.DBW.DBExecDataTable(DecExp.postav("DecF12", decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                 int count2 = dataTable4.Rows.Count;
                 for (int j = 0; j < count2; j++)
                 {
@@ -159,8 +155,7 @@ namespace Declarant_Alko.modalDialogs
                 xmlWriter.WriteEndElement();
                 xmlWriter.WriteStartElement("Документ");
                 xmlWriter.WriteStartElement("Организация");
-                DataTable dataTable5 = new DataTable();
-                dataTable5 = (DBL.DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                DataTable dataTable5 = (DBL.DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                 _ = dataTable5.Rows.Count;
                 xmlWriter.WriteStartElement("Реквизиты");
                 xmlWriter.WriteAttributeString("НаимОрг", dataTable5.Rows[0][0].ToString());
@@ -209,13 +204,11 @@ namespace Declarant_Alko.modalDialogs
                 xmlWriter.WriteEndElement();
                 // This closes Организация. ОтветЛицо sits inside it, after Реквизиты.
                 xmlWriter.WriteEndElement();
-                DataTable dataTable6 = new DataTable();
-                dataTable6 = (DBL.DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                DataTable dataTable6 = (DBL.DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                 int count3 = dataTable6.Rows.Count;
                 for (int k = 0; k < count3; k++)
                 {
-                    DataTable dataTable7 = new DataTable();
-                    dataTable7 = (DBL.DBW.DBExecDataTable(DecExp.vidcodes("DecF12", dataTable6.Rows[k][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                    DataTable dataTable7 = (DBL.DBW.DBExecDataTable(DecExp.vidcodes("DecF12", dataTable6.Rows[k][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                     int count4 = dataTable7.Rows.Count;
                     xmlWriter.WriteStartElement("ОбъемОборота");
                     xmlWriter.WriteAttributeString("НаимЮЛ", dataTable6.Rows[k][0].ToString());
@@ -258,26 +251,23 @@ namespace Declarant_Alko.modalDialogs
                         // the ПN on СведПроизвИмпорт, Поставщик and Движение.
                         xmlWriter.WriteAttributeString("ПN", (l + 1).ToString());
                         xmlWriter.WriteAttributeString("П000000000003", dataTable7.Rows[l][0].ToString());
-                        DataTable dataTable8 = new DataTable();
-                        dataTable8 = (DBL.DBW.DBExecDataTable(DecExp.proizvVid("DecF12", dataTable7.Rows[l][0].ToString(), dataTable6.Rows[k][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                        DataTable dataTable8 = (DBL.DBW.DBExecDataTable(DecExp.proizvVid("DecF12", dataTable7.Rows[l][0].ToString(), dataTable6.Rows[k][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                         int count5 = dataTable8.Rows.Count;
                         for (int m = 0; m < count5; m++)
                         {
                             xmlWriter.WriteStartElement("СведПроизвИмпорт");
                             xmlWriter.WriteAttributeString("ПN", (m + 1).ToString());
                             xmlWriter.WriteAttributeString("ИдПроизвИмп", dataTable8.Rows[m][0].ToString());
-                            DataTable dataTable9 = new DataTable();
                             // Column 1 of each supplier row is passed on to datapost12 in addition
                             // to the supplier id, so product rows are selected by both values.
-                            dataTable9 = (DBL.DBW.DBExecDataTable(DecExp.postavVid12("DecF12", dataTable7.Rows[l][0].ToString(), dataTable8.Rows[m][0].ToString(), dataTable6.Rows[k][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                            DataTable dataTable9 = (DBL.DBW.DBExecDataTable(DecExp.postavVid12("DecF12", dataTable7.Rows[l][0].ToString(), dataTable8.Rows[m][0].ToString(), dataTable6.Rows[k][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                             int count6 = dataTable9.Rows.Count;
                             for (int n = 0; n < count6; n++)
                             {
                                 xmlWriter.WriteStartElement("Поставщик");
                                 xmlWriter.WriteAttributeString("ПN", (n + 1).ToString());
                                 xmlWriter.WriteAttributeString("ИдПоставщика", dataTable9.Rows[n][0].ToString());
-                                DataTable dataTable10 = new DataTable();
-                                dataTable10 = (DBL.DBW.DBExecDataTable(DecExp.datapost12("DecF12", dataTable7.Rows[l][0].ToString(), dataTable8.Rows[m][0].ToString(), dataTable9.Rows[n][0].ToString(), dataTable9.Rows[n][1].ToString(), dataTable6.Rows[k][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                                DataTable dataTable10 = (DBL.DBW.DBExecDataTable(DecExp.datapost12("DecF12", dataTable7.Rows[l][0].ToString(), dataTable8.Rows[m][0].ToString(), dataTable9.Rows[n][0].ToString(), dataTable9.Rows[n][1].ToString(), dataTable6.Rows[k][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                                 int count7 = dataTable10.Rows.Count;
                                 for (int num = 0; num < count7; num++)
                                 {
@@ -294,10 +284,9 @@ namespace Declarant_Alko.modalDialogs
                                 }
                                 xmlWriter.WriteEndElement();
                             }
-                            DataTable dataTable11 = new DataTable();
                             // All Движение elements follow the Поставщик elements inside the same
                             // СведПроизвИмпорт, so this order must stay.
-                            dataTable11 = (DBL.DBW.DBExecDataTable(DecExp.dvizh12("DecF12", dataTable7.Rows[l][0].ToString(), dataTable8.Rows[m][0].ToString(), dataTable6.Rows[k][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                            DataTable dataTable11 = (DBL.DBW.DBExecDataTable(DecExp.dvizh12("DecF12", dataTable7.Rows[l][0].ToString(), dataTable8.Rows[m][0].ToString(), dataTable6.Rows[k][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                             int count8 = dataTable11.Rows.Count;
                             for (int num2 = 0; num2 < count8; num2++)
                             {

@@ -21,8 +21,7 @@ namespace Declarant_Alko.modalDialogs
         /// </summary>
         private void Decl12_30()
         {            
-            DataTable tDT = new DataTable();
-            tDT = (DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+            DataTable tDT = (DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
             string path;
             // Rows[0] needs the report-form query to return at least one row, or this line throws.
             // The name is "R2_" + INN + "_0" + column 0 + the fourth character of the trimmed
@@ -57,8 +56,7 @@ namespace Declarant_Alko.modalDialogs
                         writer.WriteAttributeString("НаимПрог", "Декларант Алко версия " + WorkInfo.SysInf.version);
                         #region Тег "ФОРМАОТЧ"
                         writer.WriteStartElement("ФормаОтч");
-                        DataTable dt0 = new DataTable();
-                        dt0 = (DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                        DataTable dt0 = (DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                         writer.WriteAttributeString("НомФорм", "12-о");
                         writer.WriteAttributeString("ПризПериодОтч", dt0.Rows[0][0].ToString());
                         writer.WriteAttributeString("ПризФОтч", dt0.Rows[0][1].ToString());
@@ -85,8 +83,7 @@ namespace Declarant_Alko.modalDialogs
                         #region Тег "СПРАВОЧНИКИ"
                         writer.WriteStartElement("Справочники");
                         #region Тег "ПРОИЗВОДИТЕЛИ"
-                        DataTable dt1 = new DataTable();
-                        dt1 = (DBW.DBExecDataTable(DecExp.proizv("DecF12", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                        DataTable dt1 = (DBW.DBExecDataTable(DecExp.proizv("DecF12", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                         // Each row here adds one ПроизводителиИмпортеры element. Its ИДПроизвИмп
                         // value is what the СведПроизвИмпорт entries under Документ refer to.
                         int iterationProd = dt1.Rows.Count; int q1;
@@ -143,8 +140,7 @@ namespace Declarant_Alko.modalDialogs
                         }
                         #endregion
                         #region Тег "ПОСТАВЩИКИ"
-                        DataTable dt2 = new DataTable();
-                        dt2 = (DBW.DBExecDataTable(DecExp.postav_r("DecF12", decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                        DataTable dt2 = (DBW.DBExecDataTable(DecExp.postav_r("DecF12", decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                         int iterationPostav = dt2.Rows.Count; int q2;
                         for (q2 = 0; q2 < iterationPostav; q2++)
                         {
@@ -204,11 +200,10 @@ namespace Declarant_Alko.modalDialogs
                         #region Тег "ОРГАНИЗАЦИЯ"
                         writer.WriteStartElement("Организация");
                         #region Тег "РЕКВИЗИТЫ"
-                        DataTable dt3 = new DataTable();
                         // The organisation query must return at least one row. Columns 0–22 are
                         // read positionally, and the Литера value comes from column 22, out of
                         // sequence with the other address fields.
-                        dt3 = (DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                        DataTable dt3 = (DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                         writer.WriteStartElement("Реквизиты");
                         writer.WriteAttributeString("НаимОрг", dt3.Rows[0][0].ToString());
                         writer.WriteAttributeString("ТелОрг", dt3.Rows[0][3].ToString());
@@ -260,16 +255,14 @@ namespace Declarant_Alko.modalDialogs
                         writer.WriteEndElement();
                         #endregion
                         #region Тег "ОБОРОТ"
-                        DataTable dt4 = new DataTable();
-                        dt4 = (DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                        DataTable dt4 = (DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                         int iterationOborot = dt4.Rows.Count; int q4;
                         for (q4 = 0; q4 < iterationOborot; q4++)
                         {
-                            DataTable dt5 = new DataTable();
                             // Column 12 of the branch row is the key passed to every nested query
                             // below. It scopes product types, producers, suppliers and movement to
                             // this one branch.
-                            dt5 = (DBW.DBExecDataTable(DecExp.vidcodes("DecF12", dt4.Rows[q4][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                            DataTable dt5 = (DBW.DBExecDataTable(DecExp.vidcodes("DecF12", dt4.Rows[q4][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                             int vidG = dt5.Rows.Count;
                             writer.WriteStartElement("ОбъемОборота");
                             writer.WriteAttributeString("НаимЮЛ", dt4.Rows[q4][0].ToString());
@@ -314,16 +307,14 @@ namespace Declarant_Alko.modalDialogs
                                 // Reordering the query rows renumbers the output.
                                 writer.WriteAttributeString("ПN", (q5 + 1).ToString());
                                 writer.WriteAttributeString("П000000000003", dt5.Rows[q5][0].ToString());
-                                DataTable dt6 = new DataTable();
-                                dt6 = (DBW.DBExecDataTable(DecExp.proizvVid("DecF12", dt5.Rows[q5][0].ToString(), dt4.Rows[q4][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                                DataTable dt6 = (DBW.DBExecDataTable(DecExp.proizvVid("DecF12", dt5.Rows[q5][0].ToString(), dt4.Rows[q4][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                                 int iterationProizv12 = dt6.Rows.Count; int q6;
                                 for (q6 = 0; q6 < iterationProizv12; q6++)
                                 {
                                     writer.WriteStartElement("СведПроизвИмпорт");
                                     writer.WriteAttributeString("ПN", (q6 + 1).ToString());
                                     writer.WriteAttributeString("ИдПроизвИмп", dt6.Rows[q6][0].ToString());
-                                    DataTable dt7 = new DataTable();
-                                    dt7 = (DBW.DBExecDataTable(DecExp.postavVid12("DecF12", dt5.Rows[q5][0].ToString(), dt6.Rows[q6][0].ToString(), dt4.Rows[q4][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                                    DataTable dt7 = (DBW.DBExecDataTable(DecExp.postavVid12("DecF12", dt5.Rows[q5][0].ToString(), dt6.Rows[q6][0].ToString(), dt4.Rows[q4][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                                     int iterationPostav12 = dt7.Rows.Count; int q7;
                                     #region Тег "ПОСТАВЩИК"
                                     for (q7 = 0; q7 < iterationPostav12; q7++)
@@ -331,10 +322,9 @@ namespace Declarant_Alko.modalDialogs
                                         writer.WriteStartElement("Поставщик");
                                         writer.WriteAttributeString("ПN", (q7 + 1).ToString());
                                         writer.WriteAttributeString("ИдПоставщика", dt7.Rows[q7][0].ToString());
-                                        DataTable dt72 = new DataTable();
                                         // The supplier row's column 1 is passed as an extra key
                                         // together with its id.
-                                        dt72 = (DBW.DBExecDataTable(DecExp.datapost12("DecF12", dt5.Rows[q5][0].ToString(), dt6.Rows[q6][0].ToString(), dt7.Rows[q7][0].ToString(), dt7.Rows[q7][1].ToString(), dt4.Rows[q4][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                                        DataTable dt72 = (DBW.DBExecDataTable(DecExp.datapost12("DecF12", dt5.Rows[q5][0].ToString(), dt6.Rows[q6][0].ToString(), dt7.Rows[q7][0].ToString(), dt7.Rows[q7][1].ToString(), dt4.Rows[q4][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                                         int iterationData = dt72.Rows.Count; int q8;
                                         #region Тег "ПРОДУКЦИЯ"
                                         for (q8 = 0; q8 < iterationData; q8++)
@@ -357,8 +347,7 @@ namespace Declarant_Alko.modalDialogs
                                     }
                                     #endregion
                                     #region Тег "ДВИЖЕНИЕ"
-                                    DataTable dt8 = new DataTable();
-                                    dt8 = (DBW.DBExecDataTable(DecExp.dvizh12("DecF12", dt5.Rows[q5][0].ToString(), dt6.Rows[q6][0].ToString(), dt4.Rows[q4][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
+                                    DataTable dt8 = (DBW.DBExecDataTable(DecExp.dvizh12("DecF12", dt5.Rows[q5][0].ToString(), dt6.Rows[q6][0].ToString(), dt4.Rows[q4][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text)).Copy();
                                     int iterationDvizh = dt8.Rows.Count; int q9;
                                     for (q9 = 0; q9 < iterationDvizh; q9++)
                                     {

@@ -20,10 +20,9 @@ namespace Declarant_Alko.modalDialogs
         /// </summary>
         private void Decl4()
         {
-            DataTable r_info = new DataTable();
             // Only row 0 is read. An empty result throws IndexOutOfRangeException before any file
             // is created.
-            r_info = DBW.DBExecDataTable(DecExp.formaotch(decid),
+            DataTable r_info = DBW.DBExecDataTable(DecExp.formaotch(decid),
                         new SqlCeParameter[] { },
                         "base",
                         CommandType.Text).Copy();
@@ -61,10 +60,9 @@ namespace Declarant_Alko.modalDialogs
                     writer.WriteAttributeString("ВерсФорм", "4.20");
                     writer.WriteAttributeString("НаимПрог", "Декларант Алко версия " + WorkInfo.SysInf.version);
                     writer.WriteStartElement("ФормаОтч");
-                    DataTable repinfo = new DataTable();
                     // This runs the same query as r_info above. Row 0 also supplies the licence
                     // key in column 5, so an empty result throws here once the writer exists.
-                    repinfo = DBW.DBExecDataTable(DecExp.formaotch(decid),
+                    DataTable repinfo = DBW.DBExecDataTable(DecExp.formaotch(decid),
                             new SqlCeParameter[] { },
                             "base",
                             CommandType.Text).Copy();
@@ -92,8 +90,7 @@ namespace Declarant_Alko.modalDialogs
                     writer.WriteEndElement();
                     writer.WriteStartElement("Документ");
                     writer.WriteStartElement("Организация");
-                    DataTable orginfo = new DataTable();
-                    orginfo = DBW.DBExecDataTable(DecExp.org(),
+                    DataTable orginfo = DBW.DBExecDataTable(DecExp.org(),
                             new SqlCeParameter[] { },
                             "base",
                             CommandType.Text).Copy();
@@ -140,10 +137,9 @@ namespace Declarant_Alko.modalDialogs
                     // This closes ОтветЛицо, which wraps both Руководитель and Главбух.
                     writer.WriteEndElement();
                     writer.WriteStartElement("Лицензии");
-                    DataTable License = new DataTable();
                     // Licences are selected by the key in column 5 of the report row. With no
                     // rows, an empty Лицензии element is written.
-                    License = DBW.DBExecDataTable(DecExp.orglic(repinfo.Rows[0][5].ToString()),
+                    DataTable License = DBW.DBExecDataTable(DecExp.orglic(repinfo.Rows[0][5].ToString()),
                             new SqlCeParameter[] { },
                             "base",
                             CommandType.Text).Copy();
@@ -168,8 +164,7 @@ namespace Declarant_Alko.modalDialogs
                     // under Документ.
                     writer.WriteEndElement();
 
-                    DataTable suborgs = new DataTable();
-                    suborgs = DBW.DBExecDataTable(DecExp.suborgs(),
+                    DataTable suborgs = DBW.DBExecDataTable(DecExp.suborgs(),
                             new SqlCeParameter[] { },
                             "base",
                             CommandType.Text).Copy();
@@ -177,10 +172,9 @@ namespace Declarant_Alko.modalDialogs
                     int sLen = suborgs.Rows.Count;
                     for (int q = 0; q < sLen; q++)
                     {
-                        DataTable vcodes = new DataTable();
                         // Column 12 of the branch row is the key used to fetch that branch's usage
                         // rows for this declaration.
-                        vcodes = DBW.DBExecDataTable(DecExp.F4Isp(suborgs.Rows[q][12].ToString(), decid),
+                        DataTable vcodes = DBW.DBExecDataTable(DecExp.F4Isp(suborgs.Rows[q][12].ToString(), decid),
                                new SqlCeParameter[] { },
                                "base",
                                CommandType.Text).Copy();
@@ -271,8 +265,7 @@ namespace Declarant_Alko.modalDialogs
         /// </summary>
         private void Decl5()
         {
-            DataTable r_info = new DataTable();
-            r_info = DBW.DBExecDataTable(DecExp.formaotch(decid),
+            DataTable r_info = DBW.DBExecDataTable(DecExp.formaotch(decid),
                         new SqlCeParameter[] { },
                         "base",
                         CommandType.Text).Copy();
@@ -296,8 +289,7 @@ namespace Declarant_Alko.modalDialogs
                     writer.WriteAttributeString("ВерсФорм", "4.20");
                     writer.WriteAttributeString("НаимПрог", "Декларант Алко версия " + WorkInfo.SysInf.version);
                     writer.WriteStartElement("ФормаОтч");
-                    DataTable repinfo = new DataTable();
-                    repinfo = DBW.DBExecDataTable(DecExp.formaotch(decid),
+                    DataTable repinfo = DBW.DBExecDataTable(DecExp.formaotch(decid),
                             new SqlCeParameter[] { },
                             "base",
                             CommandType.Text).Copy();
@@ -321,8 +313,7 @@ namespace Declarant_Alko.modalDialogs
                     writer.WriteEndElement();
                     writer.WriteStartElement("Документ");
                     writer.WriteStartElement("Организация");
-                    DataTable orginfo = new DataTable();
-                    orginfo = DBW.DBExecDataTable(DecExp.org(),
+                    DataTable orginfo = DBW.DBExecDataTable(DecExp.org(),
                             new SqlCeParameter[] { },
                             "base",
                             CommandType.Text).Copy();
@@ -364,8 +355,7 @@ namespace Declarant_Alko.modalDialogs
                     // This closes ОтветЛицо.
                     writer.WriteEndElement();
                     writer.WriteStartElement("Лицензии");
-                    DataTable License = new DataTable();
-                    License = DBW.DBExecDataTable(DecExp.orglic(repinfo.Rows[0][5].ToString()),
+                    DataTable License = DBW.DBExecDataTable(DecExp.orglic(repinfo.Rows[0][5].ToString()),
                             new SqlCeParameter[] { },
                             "base",
                             CommandType.Text).Copy();
@@ -384,19 +374,17 @@ namespace Declarant_Alko.modalDialogs
                     // This closes Лицензии, and the next line closes Организация.
                     writer.WriteEndElement();
                     writer.WriteEndElement();
-                    DataTable suborgs = new DataTable();
-                    suborgs = DBW.DBExecDataTable(DecExp.suborgs(),
+                    DataTable suborgs = DBW.DBExecDataTable(DecExp.suborgs(),
                             new SqlCeParameter[] { },
                             "base",
                             CommandType.Text).Copy();
                     int sLen = suborgs.Rows.Count;
                     for (int q = 0; q < sLen; q++)
                     {
-                        DataTable vcodes = new DataTable();
                         // Turnover codes are fetched with the "DecF5" key and the branch key from
                         // column 12. An empty result writes НаличиеОборота="false" with only the
                         // address.
-                        vcodes = DBW.DBExecDataTable(DecExp.vidcodes("DecF5", suborgs.Rows[q][12].ToString(), decid),
+                        DataTable vcodes = DBW.DBExecDataTable(DecExp.vidcodes("DecF5", suborgs.Rows[q][12].ToString(), decid),
                                new SqlCeParameter[] { },
                                "base",
                                CommandType.Text).Copy();
@@ -434,11 +422,10 @@ namespace Declarant_Alko.modalDialogs
                             // counter restarts for each code.
                             writer.WriteAttributeString("ПN", (q2 + 1).ToString());
                             writer.WriteAttributeString("П000000000003", vcodes.Rows[q2][0].ToString());
-                            DataTable sumobor = new DataTable();
                             // This runs one query per product code within each branch. The rows
                             // become numbered СведПроизвИмпорт children of the current Оборот
                             // element.
-                            sumobor = DBW.DBExecDataTable(DecExp.F5obor(suborgs.Rows[q][12].ToString(), decid, vcodes.Rows[q2][0].ToString()),
+                            DataTable sumobor = DBW.DBExecDataTable(DecExp.F5obor(suborgs.Rows[q][12].ToString(), decid, vcodes.Rows[q2][0].ToString()),
                                     new SqlCeParameter[] { },
                                     "base",
                                     CommandType.Text).Copy();

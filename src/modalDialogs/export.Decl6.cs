@@ -146,8 +146,7 @@ namespace Declarant_Alko.modalDialogs
                 xWriter.WriteEndElement();
 
                 xWriter.WriteStartElement("ФормаОтч");
-                DataTable dtfrom = new DataTable();
-                dtfrom = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                DataTable dtfrom = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
 
                 xWriter.WriteAttributeString("НомФорм", "6-о");
                 xWriter.WriteAttributeString("ПризПериодОтч", dtfrom.Rows[0][0].ToString());

@@ -17,8 +17,7 @@ namespace Declarant_Alko.modalDialogs
         /// </summary>
         private void Decl6_30()
         {
-            DataTable dt = new DataTable();
-            dt = DBL.DBW.DBExecDataTable(DecExp.formaotch(decid)).Copy();
+            DataTable dt = DBL.DBW.DBExecDataTable(DecExp.formaotch(decid)).Copy();
             string no_kpp = "";
             if (Declarant_Alko.WorkInfo.wrk_orgd.inn.Length != 12 && Declarant_Alko.WorkInfo.wrk_orgd.kpp.Length == 9)
             {
@@ -51,10 +50,9 @@ namespace Declarant_Alko.modalDialogs
                 wr.WriteAttributeString("ВерсФорм", "4.20");
                 wr.WriteAttributeString("НаимПрог", "Декларант Алко версия " + Declarant_Alko.WorkInfo.SysInf.version);
                 wr.WriteStartElement("Справочники");
-                DataTable dt_suppliers = new DataTable();
                 // Each counterparty becomes one Контрагенты element. Column 2 decides between the
                 // resident branch and the foreign branch.
-                dt_suppliers = DBL.DBW.DBExecDataTable(DecExp.postav_r("DecF6", decid)).Copy();
+                DataTable dt_suppliers = DBL.DBW.DBExecDataTable(DecExp.postav_r("DecF6", decid)).Copy();
                 for (int i_suppl = 0, sup_cnt = dt_suppliers.Rows.Count; i_suppl < sup_cnt; i_suppl++)
                 {
                     wr.WriteStartElement("Контрагенты");
@@ -63,8 +61,7 @@ namespace Declarant_Alko.modalDialogs
                     if (Convert.ToBoolean(dt_suppliers.Rows[i_suppl][2].ToString()))
                     {
                         wr.WriteStartElement("Резидент");
-                        DataTable dt_lics = new DataTable();
-                        dt_lics = DBL.DBW.DBExecDataTable(DecExp.postav_rl(dt_suppliers.Rows[i_suppl][0].ToString())).Copy();
+                        DataTable dt_lics = DBL.DBW.DBExecDataTable(DecExp.postav_rl(dt_suppliers.Rows[i_suppl][0].ToString())).Copy();
                         for (int i_lics = 0, lic_cnt = dt_lics.Rows.Count; i_lics < lic_cnt; i_lics++)
                         {
                             // A separate Лицензии wrapper is opened and closed around every single
@@ -136,8 +133,7 @@ namespace Declarant_Alko.modalDialogs
                     wr.WriteEndElement();
                 }
 
-                DataTable dt_proizv = new DataTable();
-                dt_proizv = DBL.DBW.DBExecDataTable(DecExp.proizv("DecF6", "ProdId", decid)).Copy();
+                DataTable dt_proizv = DBL.DBW.DBExecDataTable(DecExp.proizv("DecF6", "ProdId", decid)).Copy();
                 for (int i_proizv = 0, proizv_cnt = dt_proizv.Rows.Count; i_proizv < proizv_cnt; i_proizv++)
                 {
                     wr.WriteStartElement("ПроизводителиИмпортеры");
@@ -167,10 +163,9 @@ namespace Declarant_Alko.modalDialogs
                 wr.WriteEndElement();
 
                 wr.WriteStartElement("ФормаОтч");
-                DataTable dt_formOtch = new DataTable();
                 // This is the same declaration query used for the file name. Column 5 also feeds
                 // the company licence query.
-                dt_formOtch = DBL.DBW.DBExecDataTable(DecExp.formaotch(decid)).Copy();
+                DataTable dt_formOtch = DBL.DBW.DBExecDataTable(DecExp.formaotch(decid)).Copy();
                 wr.WriteAttributeString("НомФорм", "6-о");
                 wr.WriteAttributeString("ПризПериодОтч", dt_formOtch.Rows[0][0].ToString());
                 wr.WriteAttributeString("ПризФОтч", dt_formOtch.Rows[0][1].ToString());
@@ -193,8 +188,7 @@ namespace Declarant_Alko.modalDialogs
 
                 wr.WriteStartElement("Документ");
                 wr.WriteStartElement("Организация");
-                DataTable dt_org = new DataTable();
-                dt_org = DBL.DBW.DBExecDataTable(DecExp.org()).Copy();
+                DataTable dt_org = DBL.DBW.DBExecDataTable(DecExp.org()).Copy();
                 // o_c is not read afterwards. Only row 0 of the company query is written, and an
                 // empty result throws.
                 int o_c = dt_org.Rows.Count;
@@ -233,8 +227,7 @@ namespace Declarant_Alko.modalDialogs
                 wr.WriteEndElement();
                 wr.WriteEndElement();
                 wr.WriteStartElement("Лицензии");
-                DataTable dt_orglic = new DataTable();
-                dt_orglic = DBL.DBW.DBExecDataTable(DecExp.orglic(dt_formOtch.Rows[0][5].ToString())).Copy();
+                DataTable dt_orglic = DBL.DBW.DBExecDataTable(DecExp.orglic(dt_formOtch.Rows[0][5].ToString())).Copy();
                 for (int i_orglic = 0, orglic_cnt = dt_orglic.Rows.Count; i_orglic < orglic_cnt; i_orglic++)
                 {
                     wr.WriteStartElement("Лицензия");
@@ -250,20 +243,16 @@ namespace Declarant_Alko.modalDialogs
                 // This closes Организация. Each ОбъемОборота that follows is a sibling inside
                 // Документ.
                 wr.WriteEndElement();
-                DataTable dt_suborgs = new DataTable();
-                dt_suborgs = DBL.DBW.DBExecDataTable(DecExp.suborgs()).Copy();
+                DataTable dt_suborgs = DBL.DBW.DBExecDataTable(DecExp.suborgs()).Copy();
                 for (int i_suborgs = 0, suborgs_cnt = dt_suborgs.Rows.Count; i_suborgs < suborgs_cnt; i_suborgs++)
                 {
-                    DataTable dt_tst = new DataTable();
                     // Column 12 of the branch row is the branch key. It is passed to every
                     // per-branch query below.
-                    dt_tst = DBL.DBW.DBExecDataTable(DecExp.vidcodes_6_7("DecF6", dt_suborgs.Rows[i_suborgs][12].ToString(), decid)).Copy();
+                    DataTable dt_tst = DBL.DBW.DBExecDataTable(DecExp.vidcodes_6_7("DecF6", dt_suborgs.Rows[i_suborgs][12].ToString(), decid)).Copy();
                     int k_cnt = dt_tst.Rows.Count;
-                    DataTable dt_tst_V = new DataTable();
-                    dt_tst_V = DBL.DBW.DBExecDataTable(DecExp.vidcodes_6_7_V("DecF6", dt_suborgs.Rows[i_suborgs][12].ToString(), decid)).Copy();
+                    DataTable dt_tst_V = DBL.DBW.DBExecDataTable(DecExp.vidcodes_6_7_V("DecF6", dt_suborgs.Rows[i_suborgs][12].ToString(), decid)).Copy();
                     int k_cnt_V = dt_tst_V.Rows.Count;
-                    DataTable dt_vids = new DataTable();
-                    dt_vids = DBL.DBW.DBExecDataTable(DecExp.vidcodes67("DecF6", dt_suborgs.Rows[i_suborgs][12].ToString(), decid)).Copy();
+                    DataTable dt_vids = DBL.DBW.DBExecDataTable(DecExp.vidcodes67("DecF6", dt_suborgs.Rows[i_suborgs][12].ToString(), decid)).Copy();
                     int v_cnt = dt_vids.Rows.Count;
                     wr.WriteStartElement("ОбъемОборота");
                     wr.WriteAttributeString("НаимЮЛ", dt_suborgs.Rows[i_suborgs][0].ToString());
@@ -308,18 +297,16 @@ namespace Declarant_Alko.modalDialogs
                         // parent.
                         wr.WriteAttributeString("ПN", (i_vids + 1).ToString());
                         wr.WriteAttributeString("П000000000003", dt_vids.Rows[i_vids][0].ToString());
-                        DataTable dt_proizvs = new DataTable();
-                        dt_proizvs = DBL.DBW.DBExecDataTable(DecExp.proizvVid("DecF6", dt_vids.Rows[i_vids][0].ToString(), dt_suborgs.Rows[i_suborgs][12].ToString(), decid)).Copy();
+                        DataTable dt_proizvs = DBL.DBW.DBExecDataTable(DecExp.proizvVid("DecF6", dt_vids.Rows[i_vids][0].ToString(), dt_suborgs.Rows[i_suborgs][12].ToString(), decid)).Copy();
                         for (int i_proizvs = 0, proizvs_cnt = dt_proizvs.Rows.Count; i_proizvs < proizvs_cnt; i_proizvs++)
                         {
                             wr.WriteStartElement("СведПроизвИмпорт");
                             wr.WriteAttributeString("ПN", (i_proizvs + 1).ToString());
                             wr.WriteAttributeString("ИдПроизвИмп", dt_proizvs.Rows[i_proizvs][0].ToString());
-                            DataTable dt_postavs = new DataTable();
                             // Recipients are selected by product code, producer, branch and
                             // declaration. So the same recipient can appear under several
                             // producers.
-                            dt_postavs = DBL.DBW.DBExecDataTable(DecExp.postavVid_6_7("DecF6", dt_vids.Rows[i_vids][0].ToString(), dt_proizvs.Rows[i_proizvs][0].ToString(), dt_suborgs.Rows[i_suborgs][12].ToString(), decid)).Copy();
+                            DataTable dt_postavs = DBL.DBW.DBExecDataTable(DecExp.postavVid_6_7("DecF6", dt_vids.Rows[i_vids][0].ToString(), dt_proizvs.Rows[i_proizvs][0].ToString(), dt_suborgs.Rows[i_suborgs][12].ToString(), decid)).Copy();
                             for (int i_postavs = 0, postavs_cnt = dt_postavs.Rows.Count; i_postavs < postavs_cnt; i_postavs++)
                             {
                                 wr.WriteStartElement("Получатель");
@@ -331,10 +318,9 @@ namespace Declarant_Alko.modalDialogs
                                 {
                                     wr.WriteAttributeString("ИдЛицензии", dt_postavs.Rows[i_postavs][1].ToString());
                                 }
-                                DataTable datapost = new DataTable();
                                 // The licence id is passed through even when it is "0", so the
                                 // delivery query still narrows by it.
-                                datapost = DBL.DBW.DBExecDataTable(DecExp.datapost_6_7("DecF6", dt_vids.Rows[i_vids][0].ToString(), dt_proizvs.Rows[i_proizvs][0].ToString(), dt_postavs.Rows[i_postavs][0].ToString(), dt_postavs.Rows[i_postavs][1].ToString(), dt_suborgs.Rows[i_suborgs][12].ToString(), decid)).Copy();
+                                DataTable datapost = DBL.DBW.DBExecDataTable(DecExp.datapost_6_7("DecF6", dt_vids.Rows[i_vids][0].ToString(), dt_proizvs.Rows[i_proizvs][0].ToString(), dt_postavs.Rows[i_postavs][0].ToString(), dt_postavs.Rows[i_postavs][1].ToString(), dt_suborgs.Rows[i_suborgs][12].ToString(), decid)).Copy();
                                 int data_cnt_post = datapost.Rows.Count;
                                 for (int i_datapost = 0; i_datapost < data_cnt_post; i_datapost++)
                                 {

@@ -21,9 +21,8 @@ namespace Declarant_Alko.modalDialogs
         /// </summary>
         private void Decl7()
         {
-            DataTable DecHeader = new DataTable();
 
-            DecHeader = DBW.DBExecDataTable(DecExp.formaotch(decid), null, "base", CommandType.Text).Copy();
+            DataTable DecHeader = DBW.DBExecDataTable(DecExp.formaotch(decid), null, "base", CommandType.Text).Copy();
 
             // Name parts: "D7_", INN, "0" plus the period code, the fourth character of the
             // trimmed year (the last digit of a four-digit year), then "_" and today's day, month
@@ -58,8 +57,7 @@ namespace Declarant_Alko.modalDialogs
                 write.WriteStartElement("Справочники");
                 #region
 
-                DataTable proizv = new DataTable();
-                proizv = DBW.DBExecDataTable(DecExp.proizv("DecF7", "ProdId", decid), null, "base", CommandType.Text).Copy();
+                DataTable proizv = DBW.DBExecDataTable(DecExp.proizv("DecF7", "ProdId", decid), null, "base", CommandType.Text).Copy();
 
                 for (int i = 0, verx = proizv.Rows.Count; i < verx; ++i)
                 {
@@ -72,8 +70,7 @@ namespace Declarant_Alko.modalDialogs
                 }
                 #endregion
 
-                DataTable postav = new DataTable();
-                postav = DBW.DBExecDataTable(DecExp.postav_r("DecF7", decid), null, "base", CommandType.Text).Copy();
+                DataTable postav = DBW.DBExecDataTable(DecExp.postav_r("DecF7", decid), null, "base", CommandType.Text).Copy();
 
                 #region
                 for (int i = 0, verx = postav.Rows.Count; i < verx; ++i)
@@ -89,8 +86,7 @@ namespace Declarant_Alko.modalDialogs
                     {
                         write.WriteStartElement("Резидент");
 
-                        DataTable postlic = new DataTable();
-                        postlic = DBW.DBExecDataTable(DecExp.postav_rl(postav.Rows[i][0].ToString()), null, "base", CommandType.Text).Copy();
+                        DataTable postlic = DBW.DBExecDataTable(DecExp.postav_rl(postav.Rows[i][0].ToString()), null, "base", CommandType.Text).Copy();
 
                         for (int j = 0, verx1 = postlic.Rows.Count; j < verx1; ++j)
                         {
@@ -168,10 +164,9 @@ namespace Declarant_Alko.modalDialogs
 
                 write.WriteStartElement("ФормаОтч");
 
-                DataTable formahead = new DataTable();
                 // This is the same query that fed the file name, run again. Column 5 of its first
                 // row later selects the company licences.
-                formahead = DBW.DBExecDataTable(DecExp.formaotch(decid), null, "base", CommandType.Text).Copy();
+                DataTable formahead = DBW.DBExecDataTable(DecExp.formaotch(decid), null, "base", CommandType.Text).Copy();
 
                 write.WriteAttributeString("НомФорм", "7-о");
                 write.WriteAttributeString("ПризПериодОтч", formahead.Rows[0][0].ToString());
@@ -199,8 +194,7 @@ namespace Declarant_Alko.modalDialogs
 
                 write.WriteStartElement("Организация");
                 #region Организация
-                DataTable org = new DataTable();
-                org = DBW.DBExecDataTable(DecExp.org(), null, "base", CommandType.Text).Copy();
+                DataTable org = DBW.DBExecDataTable(DecExp.org(), null, "base", CommandType.Text).Copy();
 
                 int curorg = org.Rows.Count;
 
@@ -250,10 +244,9 @@ namespace Declarant_Alko.modalDialogs
 
                 write.WriteStartElement("Лицензии");
 
-                    DataTable OrgLic = new DataTable();
                     // The licence list is keyed by column 5 of the reporting-period row, not by
                     // the company row.
-                    OrgLic = DBW.DBExecDataTable(DecExp.orglic(formahead.Rows[0][5].ToString()), null, "base", CommandType.Text).Copy();
+                    DataTable OrgLic = DBW.DBExecDataTable(DecExp.orglic(formahead.Rows[0][5].ToString()), null, "base", CommandType.Text).Copy();
 
                     for (int i=0, verx = OrgLic.Rows.Count; i<verx; ++i)
                     {
@@ -278,28 +271,24 @@ namespace Declarant_Alko.modalDialogs
 
                 #region Обороты
 
-                DataTable suborgs = new DataTable();
-                suborgs = DBW.DBExecDataTable(DecExp.suborgs(), null, "base", CommandType.Text).Copy();
+                DataTable suborgs = DBW.DBExecDataTable(DecExp.suborgs(), null, "base", CommandType.Text).Copy();
 
                 // Column 12 of each branch row is the key passed to every per-branch query below.
                 // The address reads columns 3 to 11 and 13, and column 2 is skipped.
                 for (int i=0, verx = suborgs.Rows.Count; i<verx; ++i)
                 {
-                    DataTable POSTBUTTON = new DataTable();
                     // Purchases and returns are counted separately only to set the two presence
                     // flags. A branch with no rows still gets an ОбъемОборота element with both
                     // flags "false".
-                    POSTBUTTON = DBW.DBExecDataTable(DecExp.vidcodes_6_7("DecF7", suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
+                    DataTable POSTBUTTON = DBW.DBExecDataTable(DecExp.vidcodes_6_7("DecF7", suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
                     int posts = POSTBUTTON.Rows.Count;
 
-                    DataTable POSTBUTTON_V = new DataTable();
-                    POSTBUTTON_V = DBW.DBExecDataTable(DecExp.vidcodes_6_7_V("DecF7", suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
+                    DataTable POSTBUTTON_V = DBW.DBExecDataTable(DecExp.vidcodes_6_7_V("DecF7", suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
                     int posts_V = POSTBUTTON_V.Rows.Count;
 
-                    DataTable ostat = new DataTable();
                     // Turnover entries are driven by this product-type list, not by the purchase
                     // or return counts.
-                    ostat = DBW.DBExecDataTable(DecExp.vidcodes("DecF7", suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
+                    DataTable ostat = DBW.DBExecDataTable(DecExp.vidcodes("DecF7", suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
                     int postostat = ostat.Rows.Count;
 
                     write.WriteStartElement("ОбъемОборота");
@@ -343,11 +332,10 @@ namespace Declarant_Alko.modalDialogs
                         write.WriteAttributeString("П000000000003", ostat.Rows[j][0].ToString());
 
                         #region
-                        DataTable imp = new DataTable();
                         // Producers are looked up per product type and branch. The same
                         // ИдПроизвИмп can therefore appear under several Оборот elements, and it
                         // must also exist in the reference list written above.
-                        imp = DBW.DBExecDataTable(DecExp.proizvVid("DecF7", ostat.Rows[j][0].ToString(), suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
+                        DataTable imp = DBW.DBExecDataTable(DecExp.proizvVid("DecF7", ostat.Rows[j][0].ToString(), suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
 
                         for (int k=0, k1 = imp.Rows.Count; k<k1; ++k)
                         {
@@ -356,11 +344,10 @@ namespace Declarant_Alko.modalDialogs
                             write.WriteAttributeString("ИдПроизвИмп", imp.Rows[k][0].ToString());
 
                             #region
-                            DataTable postav6_7 = new DataTable();
                             // Suppliers are selected by type, producer and branch. Each row
                             // carries both the supplier id and the licence id, so one supplier
                             // with two licences yields two Поставщик entries.
-                            postav6_7 = DBW.DBExecDataTable(DecExp.postavVid_6_7("DecF7", ostat.Rows[j][0].ToString(), imp.Rows[k][0].ToString(), suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
+                            DataTable postav6_7 = DBW.DBExecDataTable(DecExp.postavVid_6_7("DecF7", ostat.Rows[j][0].ToString(), imp.Rows[k][0].ToString(), suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
                             
                             for (int m=0, m1 = postav6_7.Rows.Count; m<m1; ++m)
                             {
@@ -369,12 +356,11 @@ namespace Declarant_Alko.modalDialogs
                                     write.WriteAttributeString("ИдПоставщика", postav6_7.Rows[m][0].ToString());
                                     write.WriteAttributeString("ИдЛицензии", postav6_7.Rows[m][1].ToString());
 
-                                    DataTable cur_datapost = new DataTable();
 
                                     // Purchases are filtered down to the exact type, producer,
                                     // supplier, licence and branch combination. That means each
                                     // row lands under exactly one Поставщик.
-                                    cur_datapost = DBW.DBExecDataTable(DecExp.datapost_6_7("DecF7", ostat.Rows[j][0].ToString(), imp.Rows[k][0].ToString(), postav6_7.Rows[m][0].ToString(), postav6_7.Rows[m][1].ToString(), suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
+                                    DataTable cur_datapost = DBW.DBExecDataTable(DecExp.datapost_6_7("DecF7", ostat.Rows[j][0].ToString(), imp.Rows[k][0].ToString(), postav6_7.Rows[m][0].ToString(), postav6_7.Rows[m][1].ToString(), suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
                                     for (int n=0, n1 = cur_datapost.Rows.Count; n<n1; ++n)
                                     {
                                         write.WriteStartElement("Закупка");
@@ -393,10 +379,9 @@ namespace Declarant_Alko.modalDialogs
                                     }
 
                                     //Возврат
-                                    DataTable cur_datapost_V = new DataTable();
                                     // Returns use the same seven-column layout as purchases and
                                     // are written after all purchases of the same supplier.
-                                    cur_datapost_V = DBW.DBExecDataTable(DecExp.datapost_6_7_V("DecF7", ostat.Rows[j][0].ToString(), imp.Rows[k][0].ToString(), postav6_7.Rows[m][0].ToString(), postav6_7.Rows[m][1].ToString(), suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
+                                    DataTable cur_datapost_V = DBW.DBExecDataTable(DecExp.datapost_6_7_V("DecF7", ostat.Rows[j][0].ToString(), imp.Rows[k][0].ToString(), postav6_7.Rows[m][0].ToString(), postav6_7.Rows[m][1].ToString(), suborgs.Rows[i][12].ToString(), decid), null, "base", CommandType.Text).Copy();
 
                                     for (int n=0, n1 = cur_datapost_V.Rows.Count; n<n1; ++n)
                                     {

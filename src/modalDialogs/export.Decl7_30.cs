@@ -17,8 +17,7 @@ namespace Declarant_Alko.modalDialogs
 
 		private void Decl7_30()
 		{
-			DataTable dataTable = new DataTable();
-			dataTable = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+			DataTable dataTable = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 			// File name is built as D7_<inn>_0<column 0 of formaotch><fourth character of the
 			// trimmed column 2>_<day><month><year>_<new GUID>.xml. The day and month come from
 			// splitting ToShortDateString on '.', so this relies on a culture whose short date
@@ -44,8 +43,7 @@ namespace Declarant_Alko.modalDialogs
 				xmlWriter.WriteAttributeString("ВерсФорм", "4.20");
 				xmlWriter.WriteAttributeString("НаимПрог", "Декларант Алко версия " + WorkInfo.SysInf.version);
 				xmlWriter.WriteStartElement("Справочники");
-				DataTable dataTable2 = new DataTable();
-				dataTable2 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.proizv("DecF7", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+				DataTable dataTable2 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.proizv("DecF7", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 				int rowCount = dataTable2.Rows.Count;
 				for (int i = 0; i < rowCount; i++)
 				{
@@ -77,8 +75,7 @@ namespace Declarant_Alko.modalDialogs
 					}
 					xmlWriter.WriteEndElement();
 				}
-				DataTable dataTable3 = new DataTable();
-				dataTable3 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.postav_r("DecF7", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+				DataTable dataTable3 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.postav_r("DecF7", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 				int rowCount2 = dataTable3.Rows.Count;
 				for (int i = 0; i < rowCount2; i++)
 				{
@@ -92,8 +89,7 @@ namespace Declarant_Alko.modalDialogs
 					if (Convert.ToBoolean(dataTable3.Rows[i][2].ToString()))
 					{
 						xmlWriter.WriteStartElement("Резидент");
-						DataTable dataTable4 = new DataTable();
-						dataTable4 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.postav_rl(dataTable3.Rows[i][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+						DataTable dataTable4 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.postav_rl(dataTable3.Rows[i][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 						int rowCount3 = dataTable4.Rows.Count;
 						// Each licence row opens its own Лицензии wrapper and closes it, so N
 						// licences produce N sibling Лицензии elements each holding one Лицензия,
@@ -173,10 +169,9 @@ namespace Declarant_Alko.modalDialogs
 				// attributes are written before any child is opened.
 				xmlWriter.WriteEndElement();
 				xmlWriter.WriteStartElement("ФормаОтч");
-				DataTable dataTable5 = new DataTable();
 				// This repeats the formaotch query already run for the file name. Row 0 must exist
 				// in both places; an empty result throws before or during writing.
-				dataTable5 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+				DataTable dataTable5 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 				xmlWriter.WriteAttributeString("НомФорм", "7-о");
 				xmlWriter.WriteAttributeString("ПризПериодОтч", dataTable5.Rows[0][0].ToString());
 				xmlWriter.WriteAttributeString("ПризФОтч", dataTable5.Rows[0][1].ToString());
@@ -197,8 +192,7 @@ namespace Declarant_Alko.modalDialogs
 				xmlWriter.WriteEndElement();
 				xmlWriter.WriteStartElement("Документ");
 				xmlWriter.WriteStartElement("Организация");
-				DataTable dataTable6 = new DataTable();
-				dataTable6 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+				DataTable dataTable6 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 				xmlWriter.WriteStartElement("Реквизиты");
 				xmlWriter.WriteAttributeString("НаимЮЛ", dataTable6.Rows[0][0].ToString());
 				xmlWriter.WriteAttributeString("ИННЮЛ", dataTable6.Rows[0][1].ToString());
@@ -232,9 +226,8 @@ namespace Declarant_Alko.modalDialogs
 				xmlWriter.WriteEndElement();
 				xmlWriter.WriteEndElement();
 				xmlWriter.WriteStartElement("Лицензии");
-				DataTable dataTable7 = new DataTable();
 				// Organisation licences are looked up by column 5 of the form row, not by decid.
-				dataTable7 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.orglic(dataTable5.Rows[0][5].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+				DataTable dataTable7 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.orglic(dataTable5.Rows[0][5].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 				int rowCount5 = dataTable7.Rows.Count;
 				for (int i = 0; i < rowCount5; i++)
 				{
@@ -250,22 +243,18 @@ namespace Declarant_Alko.modalDialogs
 				}
 				xmlWriter.WriteEndElement();
 				xmlWriter.WriteEndElement();
-				DataTable dataTable8 = new DataTable();
-				dataTable8 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+				DataTable dataTable8 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 				int rowCount6 = dataTable8.Rows.Count;
 				for (int i = 0; i < rowCount6; i++)
 				{
-					DataTable dataTable9 = new DataTable();
 					// The branch key in column 12 of suborgs drives every per-branch query below.
 					// The purchase and return queries run only so that their row counts can set
 					// the НаличиеЗакупки and НаличиеВозврата flags.
-					dataTable9 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.vidcodes_6_7("DecF7", dataTable8.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+					DataTable dataTable9 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.vidcodes_6_7("DecF7", dataTable8.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 					int rowCount7 = dataTable9.Rows.Count;
-					DataTable dataTable10 = new DataTable();
-					dataTable10 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.vidcodes_6_7_V("DecF7", dataTable8.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+					DataTable dataTable10 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.vidcodes_6_7_V("DecF7", dataTable8.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 					int rowCount8 = dataTable10.Rows.Count;
-					DataTable dataTable11 = new DataTable();
-					dataTable11 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.vidcodes("DecF7", dataTable8.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+					DataTable dataTable11 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.vidcodes("DecF7", dataTable8.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 					int rowCount9 = dataTable11.Rows.Count;
 					xmlWriter.WriteStartElement("ОбъемОборота");
 					xmlWriter.WriteAttributeString("НаимЮЛ", dataTable8.Rows[i][0].ToString());
@@ -309,16 +298,14 @@ namespace Declarant_Alko.modalDialogs
 						// and first supplier each get ПN="1".
 						xmlWriter.WriteAttributeString("ПN", (j + 1).ToString());
 						xmlWriter.WriteAttributeString("П000000000003", dataTable11.Rows[j][0].ToString());
-						DataTable dataTable12 = new DataTable();
-						dataTable12 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.proizvVid("DecF7", dataTable11.Rows[j][0].ToString(), dataTable8.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+						DataTable dataTable12 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.proizvVid("DecF7", dataTable11.Rows[j][0].ToString(), dataTable8.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 						int rowCount10 = dataTable12.Rows.Count;
 						for (int k = 0; k < rowCount10; k++)
 						{
 							xmlWriter.WriteStartElement("СведПроизвИмпорт");
 							xmlWriter.WriteAttributeString("ПN", (k + 1).ToString());
 							xmlWriter.WriteAttributeString("ИдПроизвИмп", dataTable12.Rows[k][0].ToString());
-							DataTable dataTable13 = new DataTable();
-							dataTable13 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.postavVid_6_7("DecF7", dataTable11.Rows[j][0].ToString(), dataTable12.Rows[k][0].ToString(), dataTable8.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+							DataTable dataTable13 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.postavVid_6_7("DecF7", dataTable11.Rows[j][0].ToString(), dataTable12.Rows[k][0].ToString(), dataTable8.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 							int rowCount11 = dataTable13.Rows.Count;
 							for (int l = 0; l < rowCount11; l++)
 							{
@@ -331,8 +318,7 @@ namespace Declarant_Alko.modalDialogs
 								{
 									xmlWriter.WriteAttributeString("ИдЛицензии", dataTable13.Rows[l][1].ToString());
 								}
-								DataTable dataTable14 = new DataTable();
-								dataTable14 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.datapost_6_7("DecF7", dataTable11.Rows[j][0].ToString(), dataTable12.Rows[k][0].ToString(), dataTable13.Rows[l][0].ToString(), dataTable13.Rows[l][1].ToString(), dataTable8.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+								DataTable dataTable14 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.datapost_6_7("DecF7", dataTable11.Rows[j][0].ToString(), dataTable12.Rows[k][0].ToString(), dataTable13.Rows[l][0].ToString(), dataTable13.Rows[l][1].ToString(), dataTable8.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 								int rowCount12 = dataTable14.Rows.Count;
 								for (int m = 0; m < rowCount12; m++)
 								{

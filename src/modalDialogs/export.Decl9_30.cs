@@ -14,8 +14,7 @@ namespace Declarant_Alko.modalDialogs {
         /// columns in any DecExp query silently moves values into the wrong attributes.
         /// </summary>
         private void Decl9_30() {
-            DataTable det = new DataTable();
-            det = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable det = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
             string filename;
 
             // File name is N2_<INN>_0<period code><fourth character of the trimmed year
@@ -48,12 +47,11 @@ namespace Declarant_Alko.modalDialogs {
 
                 //Формаотч
                 xw.WriteStartElement("ФормаОтч"); //Формаотч
-                DataTable desc = new DataTable();
                 // Runs the same formaotch query as at the top of the method; column 0 is the
                 // period code, column 2 the year, column 3 the primary flag, column 4 the
                 // correction number and column 5 the key used to fetch licences. An empty result
                 // throws on Rows[0].
-                desc = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable desc = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 xw.WriteAttributeString("НомФорм", "9-о");
                 xw.WriteAttributeString("ПризПериодОтч", desc.Rows[0][0].ToString());
                 xw.WriteAttributeString("ГодПериодОтч", desc.Rows[0][2].ToString());
@@ -73,8 +71,7 @@ namespace Declarant_Alko.modalDialogs {
                 xw.WriteEndElement();
 
                 xw.WriteStartElement("Справочники");
-                DataTable descf = new DataTable();
-                descf = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.postav_c9(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable descf = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.postav_c9(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 for (int i = 0; i < descf.Rows.Count; i++)
                 {
                     xw.WriteStartElement("Контрагенты");
@@ -136,8 +133,7 @@ namespace Declarant_Alko.modalDialogs {
                 // afterwards.
                 DBL.DBW.DBExecNoQueryCE(StoredProcedures.DecExp.TSdel(), "base");
                 DBL.DBW.DBExecNoQueryCE(StoredProcedures.DecExp.TSins9(decid), "base");
-                DataTable descp = new DataTable();
-                descp = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.TSSs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable descp = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.TSSs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 for (int i = 0; i < descp.Rows.Count; i++)
                 {
                     xw.WriteStartElement("ТранспортныеСредства");
@@ -154,11 +150,10 @@ namespace Declarant_Alko.modalDialogs {
 
                 xw.WriteStartElement("Документ");
                 xw.WriteStartElement("Организация");
-                DataTable desce = new DataTable();
                 // Company details come from a single row. Литера is at column 22 while the other
                 // address fields run 5 to 14, and the director and chief accountant names use 15
                 // to 20.
-                desce = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable desce = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 xw.WriteStartElement("Реквизиты");
                 xw.WriteAttributeString("НаимЮЛ", desce.Rows[0][0].ToString());
@@ -195,9 +190,8 @@ namespace Declarant_Alko.modalDialogs {
                 xw.WriteEndElement();
 
                 xw.WriteStartElement("Лицензии");
-                DataTable descl = new DataTable();
                 // Licences are selected with column 5 of the declaration header, not with decid.
-                descl = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.orglic(desc.Rows[0][5].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable descl = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.orglic(desc.Rows[0][5].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 for (int i = 0; i < descl.Rows.Count; i++)
                 {
                     xw.WriteStartElement("Лицензия");
@@ -214,15 +208,13 @@ namespace Declarant_Alko.modalDialogs {
 
                 xw.WriteEndElement(); //Организация
 
-                DataTable descso = new DataTable();
                 // Each branch row gives name and KPP (0, 1), address (3 to 11, Литера at 13) and
                 // its key at column 12, which every nested query below receives together with
                 // decid.
-                descso = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable descso = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 for (int i = 0; i < descso.Rows.Count; i++)
                 {
-                    DataTable desctip = new DataTable();
-                    desctip = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.tsttypes9(descso.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable desctip = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.tsttypes9(descso.Rows[i][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int count2 = desctip.Rows.Count;
 
                     xw.WriteStartElement("ОбъемПеревозки");
@@ -265,8 +257,7 @@ namespace Declarant_Alko.modalDialogs {
                         xw.WriteAttributeString("ПN", (j + 1).ToString());
                         xw.WriteAttributeString("П000000000002", desctip.Rows[j][0].ToString());
 
-                        DataTable descvp = new DataTable();
-                        descvp = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.tssprod9(descso.Rows[i][12].ToString(), decid, desctip.Rows[j][1].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                        DataTable descvp = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.tssprod9(descso.Rows[i][12].ToString(), decid, desctip.Rows[j][1].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                         int count3 = descvp.Rows.Count;
                         for (int k = 0; k < count3; k++)
                         {
@@ -274,32 +265,28 @@ namespace Declarant_Alko.modalDialogs {
                             xw.WriteAttributeString("ПN", (k + 1).ToString());
                             xw.WriteAttributeString("П000000000003", descvp.Rows[k][0].ToString());
 
-                            DataTable descgo = new DataTable();
-                            descgo = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.svedpresq9(descso.Rows[i][12].ToString(), decid, desctip.Rows[j][1].ToString(), descvp.Rows[k][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                            DataTable descgo = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.svedpresq9(descso.Rows[i][12].ToString(), decid, desctip.Rows[j][1].ToString(), descvp.Rows[k][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                             for (int l = 0; l < descgo.Rows.Count; l++)
                             {
                                 xw.WriteStartElement("Грузоотправитель");
                                 xw.WriteAttributeString("ПN", (l + 1).ToString());
                                 xw.WriteAttributeString("ИдГрузоотправителя", descgo.Rows[l][0].ToString());
 
-                                DataTable descps = new DataTable();
-                                descps = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.transpq9(descso.Rows[i][12].ToString(), decid, desctip.Rows[j][1].ToString(), descvp.Rows[k][0].ToString(), descgo.Rows[l][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                DataTable descps = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.transpq9(descso.Rows[i][12].ToString(), decid, desctip.Rows[j][1].ToString(), descvp.Rows[k][0].ToString(), descgo.Rows[l][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                 for (int n = 0; n < descps.Rows.Count; n++)
                                 {
                                     xw.WriteStartElement("ТранспортноеСредство");
                                     xw.WriteAttributeString("ПN", (n + 1).ToString());
                                     xw.WriteAttributeString("ИдТС", descps.Rows[n][0].ToString());
 
-                                    DataTable descps2 = new DataTable();
-                                    descps2 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.svedtnq9(descso.Rows[i][12].ToString(), decid, desctip.Rows[j][1].ToString(), descvp.Rows[k][0].ToString(), descgo.Rows[l][0].ToString(), descps.Rows[n][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                    DataTable descps2 = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.svedtnq9(descso.Rows[i][12].ToString(), decid, desctip.Rows[j][1].ToString(), descvp.Rows[k][0].ToString(), descgo.Rows[l][0].ToString(), descps.Rows[n][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                     for (int m = 0; m < descps2.Rows.Count; m++)
                                     {
                                         xw.WriteStartElement("Грузополучатель");
                                         xw.WriteAttributeString("ПN", (m + 1).ToString());
                                         xw.WriteAttributeString("ИдГрузополучателя", descps2.Rows[m][0].ToString());
 
-                                        DataTable descvvt = new DataTable();
-                                        descvvt = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.svedttnq9(descso.Rows[i][12].ToString(), decid, desctip.Rows[j][1].ToString(), descvp.Rows[k][0].ToString(), descgo.Rows[l][0].ToString(), descps.Rows[n][0].ToString(), descps2.Rows[m][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                        DataTable descvvt = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.svedttnq9(descso.Rows[i][12].ToString(), decid, desctip.Rows[j][1].ToString(), descvp.Rows[k][0].ToString(), descgo.Rows[l][0].ToString(), descps.Rows[n][0].ToString(), descps2.Rows[m][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                         for (int a = 0; a < descvvt.Rows.Count; a++)
                                         {
                                             xw.WriteStartElement("Свед");

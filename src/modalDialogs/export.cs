@@ -21,8 +21,7 @@ namespace Declarant_Alko.modalDialogs
         /// </summary>
         private void Decl11_30()
         {	
-			DataTable dt1 = new DataTable();
-			dt1 = DBL.DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+			DataTable dt1 = DBL.DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 			// File name is R1_<inn>_0<column 0><fourth character of trimmed column
 			// 2>_<day><month><year>_<guid>.xml. With column 0 = "0" and column 2 = "2023" the
 			// middle part is "003". Column 2 must be at least four characters after trimming or
@@ -44,8 +43,7 @@ namespace Declarant_Alko.modalDialogs
 				write.WriteAttributeString("ВерсФорм", "4.20");
 				write.WriteAttributeString("НаимПрог", "Декларант Алко версия " + WorkInfo.SysInf.version);
 				write.WriteStartElement("ФормаОтч");
-				DataTable dt = new DataTable();
-				dt = DBL.DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+				DataTable dt = DBL.DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 				write.WriteAttributeString("НомФорм", "11-о");
 				write.WriteAttributeString("ПризПериодОтч", dt.Rows[0][0].ToString());
 				write.WriteAttributeString("ПризФОтч", dt.Rows[0][1].ToString());

@@ -29,8 +29,7 @@ namespace Declarant_Alko.modalDialogs
 
             // Form 01. formaotch must return at least one row, because Rows[0] is read for the
             // file name. With no rows, IndexOutOfRangeException is thrown before any file exists.
-            DataTable tmp_tab = new DataTable();
-            tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             string kpp = new string(' ', 0);
             if (WorkInfo.wrk_orgd.inn.Length != 12)
@@ -79,10 +78,9 @@ namespace Declarant_Alko.modalDialogs
                 xw.WriteStartElement("ФормаОтч");
 
                 #region
-                DataTable tab = new DataTable();
                 // The formaotch columns used below are 0 period code, 2 year, 3 primary or
                 // correction flag, 4 correction number and 5, the value passed to orglic430.
-                tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 xw.WriteAttributeString("НомФорм", "01");
                 xw.WriteAttributeString("ПризПериодОтч", tab.Rows[0][0].ToString());
@@ -113,11 +111,10 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Организация");
 
-                DataTable dtOrg = new DataTable();
                 // org() must return at least one row, and only row 0 is read. Columns 0 to 4 are
                 // written as name, INN, KPP, phone and e-mail, 5 to 14 and 22 as the address, 15
                 // to 17 as the head and 18 to 20 as the chief accountant.
-                dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowOrg = dtOrg.Rows.Count;
 
                 xw.WriteStartElement("Реквизиты");
@@ -164,10 +161,9 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Деятельность");
 
-                DataTable dt = new DataTable();
                 // The activity codes are passed already quoted and comma-separated, in the form
                 // "'01'" or "'01','02'".
-                dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'01'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'01'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow = dt.Rows.Count;
 
                 // Лицензируемая is written even when there are no licence rows, leaving an empty
@@ -195,17 +191,15 @@ namespace Declarant_Alko.modalDialogs
                 xw.WriteEndElement(); //Окончание ОргФО-1
                 #endregion
 
-                DataTable suborg_tab = new DataTable();
                 // The suborgs columns used below are 0 name, 1 KPP, 3 to 11 and 13 address, and
                 // 12, the key that selects each branch's figures.
-                suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 int ColRowsub = suborg_tab.Rows.Count;
                 for (int s = 0; s < ColRowsub; s++)
                 {
-                    DataTable s1ProData = new DataTable();
                     // One query per branch, keyed by column 12 of suborgs and by decid.
-                    s1ProData = DBW.DBExecDataTable(DecExp.F1Proizv(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable s1ProData = DBW.DBExecDataTable(DecExp.F1Proizv(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRow_s1ProData = s1ProData.Rows.Count;
 
                     xw.WriteStartElement("ОбъемПроизводства");
@@ -268,9 +262,8 @@ namespace Declarant_Alko.modalDialogs
                         xw.WriteAttributeString("П000000000021", s1ProData.Rows[p][18].ToString().Replace(',', '.'));
 
 
-                        DataTable s1ProSyre = new DataTable();
                         // Raw-material rows are looked up by column 0 of the production row.
-                        s1ProSyre = DBW.DBExecDataTable(DecExp.F1Syre(s1ProData.Rows[p][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                        DataTable s1ProSyre = DBW.DBExecDataTable(DecExp.F1Syre(s1ProData.Rows[p][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                         int ColRow_s1ProSyre = s1ProSyre.Rows.Count;
 
                         // The outer Сырьё wrapper is written even with no raw-material rows. Each
@@ -325,8 +318,7 @@ namespace Declarant_Alko.modalDialogs
 
             // Form 10, file prefix N3. The same row and date-pattern preconditions as in Decl1
             // apply.
-            DataTable tmp_tab = new DataTable();
-            tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             string kpp = new string(' ', 0);
             if (WorkInfo.wrk_orgd.inn.Length != 12)
@@ -361,8 +353,7 @@ namespace Declarant_Alko.modalDialogs
 
                 #region
 
-                DataTable tab = new DataTable();
-                tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 xw.WriteAttributeString("НомФорм", "10");
                 xw.WriteAttributeString("ПризПериодОтч", tab.Rows[0][0].ToString());
@@ -391,8 +382,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Организация");
 
-                DataTable dtOrg = new DataTable();
-                dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowOrg = dtOrg.Rows.Count;
 
                 xw.WriteStartElement("Реквизиты");
@@ -436,8 +426,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Деятельность");
 
-                DataTable dt = new DataTable();
-                dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'01','02'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'01','02'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow = dt.Rows.Count;
 
                 // With licence rows, Лицензируемая lists them. With none, Нелицензируемая is
@@ -468,15 +457,13 @@ namespace Declarant_Alko.modalDialogs
                 xw.WriteEndElement(); //Окончание ОргФО-10
                 #endregion
 
-                DataTable suborg_tab = new DataTable();
-                suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 int ColRowsub = suborg_tab.Rows.Count;
                 for (int s = 0; s < ColRowsub; s++)
                 {
-                    DataTable s1ProData = new DataTable();
                     // Capacity rows per branch, keyed by column 12 of suborgs and by decid.
-                    s1ProData = DBW.DBExecDataTable(DecExp.F10M(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable s1ProData = DBW.DBExecDataTable(DecExp.F10M(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRow_s1ProData = s1ProData.Rows.Count;
 
                     xw.WriteStartElement("ИспользуемыеМощности");
@@ -556,8 +543,7 @@ namespace Declarant_Alko.modalDialogs
             // Form 11, file prefix R1. Unlike forms 01 and 10, this file has a Справочники block
             // between ФормаОтч and Документ, and the organisation is written as ФЛ or ЮЛ depending
             // on INN length.
-            DataTable tmp_tab = new DataTable();
-            tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             string kpp = new string(' ', 0);
             if (WorkInfo.wrk_orgd.inn.Length != 12)
@@ -592,8 +578,7 @@ namespace Declarant_Alko.modalDialogs
 
                 #region
 
-                DataTable tab = new DataTable();
-                tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 xw.WriteAttributeString("НомФорм", "11");
                 xw.WriteAttributeString("ПризПериодОтч", tab.Rows[0][0].ToString());
@@ -621,9 +606,8 @@ namespace Declarant_Alko.modalDialogs
                 // follow ФормаОтч.
                 xw.WriteStartElement("Справочники");
 
-                DataTable prod_tab = new DataTable();
                 // Producers used in form 11 for this declaration.
-                prod_tab = DBW.DBExecDataTable(DecExp.proizv("DecF11", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable prod_tab = DBW.DBExecDataTable(DecExp.proizv("DecF11", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowProd = prod_tab.Rows.Count;
                 for (int r = 0; r < ColRowProd; r++)
                 {
@@ -648,8 +632,7 @@ namespace Declarant_Alko.modalDialogs
                 }
 
 
-                DataTable postav_tab = new DataTable();
-                postav_tab = DBW.DBExecDataTable(DecExp.postav_r("DecF11", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable postav_tab = DBW.DBExecDataTable(DecExp.postav_r("DecF11", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowPostav = postav_tab.Rows.Count;
                 for (int r = 0; r < ColRowPostav; r++)
                 {
@@ -664,8 +647,7 @@ namespace Declarant_Alko.modalDialogs
                     // been created by then and is left unfinished.
                     if (Convert.ToBoolean(postav_tab.Rows[r][2].ToString()))
                     {
-                        DataTable postav_tab_licens = new DataTable();
-                        postav_tab_licens = DBW.DBExecDataTable(DecExp.postav_rl(postav_tab.Rows[r][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                        DataTable postav_tab_licens = DBW.DBExecDataTable(DecExp.postav_rl(postav_tab.Rows[r][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                         int ColRowPostL = postav_tab_licens.Rows.Count;
                         for (int p = 0; p < ColRowPostL; p++)
                         {
@@ -726,8 +708,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Организация");
 
-                DataTable dtOrg = new DataTable();
-                dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowOrg = dtOrg.Rows.Count;
 
 
@@ -788,8 +769,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Деятельность");
 
-                DataTable dt = new DataTable();
-                dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'06'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'06'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow = dt.Rows.Count;
 
                 if (ColRow > 0)
@@ -820,15 +800,13 @@ namespace Declarant_Alko.modalDialogs
                 xw.WriteEndElement(); //Окончание ОргФО-11
                 #endregion
 
-                DataTable suborg_tab = new DataTable();
-                suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 int ColRowsub = suborg_tab.Rows.Count;
                 for (int s = 0; s < ColRowsub; s++)
                 {
-                    DataTable vidcods = new DataTable();
                     // Turnover codes per branch for form 11, keyed by column 12 of suborgs.
-                    vidcods = DBW.DBExecDataTable(DecExp.vidcodes("DecF11", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable vidcods = DBW.DBExecDataTable(DecExp.vidcodes("DecF11", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRowVid = vidcods.Rows.Count;
                     // A branch whose id is not "1" is always written. The branch with id "1" is
                     // written only when it has turnover codes or when it is the only row in
@@ -871,9 +849,8 @@ namespace Declarant_Alko.modalDialogs
                             xw.WriteAttributeString("П000000000003", vidcods.Rows[v][0].ToString());
 
 
-                            DataTable proizvid = new DataTable();
                             // Producers for this turnover code within this branch.
-                            proizvid = DBW.DBExecDataTable(DecExp.proizvVid("DecF11", vidcods.Rows[v][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                            DataTable proizvid = DBW.DBExecDataTable(DecExp.proizvVid("DecF11", vidcods.Rows[v][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                             int ColRowProizvid = proizvid.Rows.Count;
                             for (int pv = 0; pv < ColRowProizvid; pv++)
                             {
@@ -882,8 +859,7 @@ namespace Declarant_Alko.modalDialogs
 
                                 xw.WriteAttributeString("ИдПроизвИмп", proizvid.Rows[pv][0].ToString());
 
-                                DataTable postavvid = new DataTable();
-                                postavvid = DBW.DBExecDataTable(DecExp.postavVid("DecF11", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                DataTable postavvid = DBW.DBExecDataTable(DecExp.postavVid("DecF11", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                 int ColRowPostvid = postavvid.Rows.Count;
                                 for (int ps = 0; ps < ColRowPostvid; ps++)
                                 {
@@ -894,8 +870,7 @@ namespace Declarant_Alko.modalDialogs
                                     // ИдЛицензии is left out when column 1 is the string "0". The
                                     // same value, "0" included, is still passed to datapost.
                                     if (postavvid.Rows[ps][1].ToString() != "0") { xw.WriteAttributeString("ИдЛицензии", postavvid.Rows[ps][1].ToString()); }
-                                    DataTable prodpostav = new DataTable();
-                                    prodpostav = DBW.DBExecDataTable(DecExp.datapost("DecF11", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), postavvid.Rows[ps][0].ToString(), postavvid.Rows[ps][1].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                    DataTable prodpostav = DBW.DBExecDataTable(DecExp.datapost("DecF11", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), postavvid.Rows[ps][0].ToString(), postavvid.Rows[ps][1].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                     int ColRowProdpostav = prodpostav.Rows.Count;
                                     for (int ppst = 0; ppst < ColRowProdpostav; ppst++)
                                     {
@@ -912,8 +887,7 @@ namespace Declarant_Alko.modalDialogs
                                 }
 
 
-                                DataTable dvizh = new DataTable();
-                                dvizh = DBW.DBExecDataTable(DecExp.dvizh("DecF11", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                DataTable dvizh = DBW.DBExecDataTable(DecExp.dvizh("DecF11", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                 int ColRowdvizh = dvizh.Rows.Count;
                                 for (int ds = 0; ds < ColRowdvizh; ds++)
                                 {
@@ -983,8 +957,7 @@ namespace Declarant_Alko.modalDialogs
         {
             // Form 12, file prefix R2. The layout follows form 11, with differences in the
             // producer and supplier lists and no Деятельность block.
-            DataTable tmp_tab = new DataTable();
-            tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             string kpp = new string(' ', 0);
             if (WorkInfo.wrk_orgd.inn.Length != 12)
@@ -1019,8 +992,7 @@ namespace Declarant_Alko.modalDialogs
 
                 #region
 
-                DataTable tab = new DataTable();
-                tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 xw.WriteAttributeString("НомФорм", "12");
                 xw.WriteAttributeString("ПризПериодОтч", tab.Rows[0][0].ToString());
@@ -1046,8 +1018,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Справочники");
 
-                DataTable prod_tab = new DataTable();
-                prod_tab = DBW.DBExecDataTable(DecExp.proizv("DecF12", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable prod_tab = DBW.DBExecDataTable(DecExp.proizv("DecF12", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowProd = prod_tab.Rows.Count;
                 for (int r = 0; r < ColRowProd; r++)
                 {
@@ -1087,8 +1058,7 @@ namespace Declarant_Alko.modalDialogs
                 }
 
 
-                DataTable postav_tab = new DataTable();
-                postav_tab = DBW.DBExecDataTable(DecExp.postav_r("DecF12", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable postav_tab = DBW.DBExecDataTable(DecExp.postav_r("DecF12", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowPostav = postav_tab.Rows.Count;
                 for (int r = 0; r < ColRowPostav; r++)
                 {
@@ -1146,8 +1116,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Организация");
 
-                DataTable dtOrg = new DataTable();
-                dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowOrg = dtOrg.Rows.Count;
 
 
@@ -1205,14 +1174,12 @@ namespace Declarant_Alko.modalDialogs
                 // Closes Организация. This form writes no Деятельность block.
                 xw.WriteEndElement();
 
-                DataTable suborg_tab = new DataTable();
-                suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 int ColRowsub = suborg_tab.Rows.Count;
                 for (int s = 0; s < ColRowsub; s++)
                 {
-                    DataTable vidcods = new DataTable();
-                    vidcods = DBW.DBExecDataTable(DecExp.vidcodes("DecF12", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable vidcods = DBW.DBExecDataTable(DecExp.vidcodes("DecF12", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRowVid = vidcods.Rows.Count;
 
                     // Same inclusion rule as form 11. Branches with an id other than "1" are
@@ -1248,8 +1215,7 @@ namespace Declarant_Alko.modalDialogs
                             xw.WriteAttributeString("П000000000003", vidcods.Rows[v][0].ToString());
 
 
-                            DataTable proizvid = new DataTable();
-                            proizvid = DBW.DBExecDataTable(DecExp.proizvVid("DecF12", vidcods.Rows[v][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                            DataTable proizvid = DBW.DBExecDataTable(DecExp.proizvVid("DecF12", vidcods.Rows[v][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                             int ColRowProizvid = proizvid.Rows.Count;
                             for (int pv = 0; pv < ColRowProizvid; pv++)
                             {
@@ -1258,10 +1224,9 @@ namespace Declarant_Alko.modalDialogs
 
                                 xw.WriteAttributeString("ИдПроизвИмп", proizvid.Rows[pv][0].ToString());
 
-                                DataTable postavvid = new DataTable();
                                 // Suppliers come from postavVid12, which takes the same keys as
                                 // postavVid.
-                                postavvid = DBW.DBExecDataTable(DecExp.postavVid12("DecF12", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                DataTable postavvid = DBW.DBExecDataTable(DecExp.postavVid12("DecF12", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                 int ColRowPostvid = postavvid.Rows.Count;
                                 for (int ps = 0; ps < ColRowPostvid; ps++)
                                 {
@@ -1272,8 +1237,7 @@ namespace Declarant_Alko.modalDialogs
                                     // is only passed to datapost12.
                                     xw.WriteAttributeString("ИдПоставщика", postavvid.Rows[ps][0].ToString());
 
-                                    DataTable prodpostav = new DataTable();
-                                    prodpostav = DBW.DBExecDataTable(DecExp.datapost12("DecF12", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), postavvid.Rows[ps][0].ToString(), postavvid.Rows[ps][1].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                    DataTable prodpostav = DBW.DBExecDataTable(DecExp.datapost12("DecF12", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), postavvid.Rows[ps][0].ToString(), postavvid.Rows[ps][1].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                     int ColRowProdpostav = prodpostav.Rows.Count;
                                     for (int ppst = 0; ppst < ColRowProdpostav; ppst++)
                                     {
@@ -1288,8 +1252,7 @@ namespace Declarant_Alko.modalDialogs
                                     xw.WriteEndElement();
                                 }
 
-                                DataTable dvizh = new DataTable();
-                                dvizh = DBW.DBExecDataTable(DecExp.dvizh12("DecF12", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                DataTable dvizh = DBW.DBExecDataTable(DecExp.dvizh12("DecF12", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                 int ColRowdvizh = dvizh.Rows.Count;
                                 for (int ds = 0; ds < ColRowdvizh; ds++)
                                 {
@@ -1348,8 +1311,7 @@ namespace Declarant_Alko.modalDialogs
 
             // Form 02, file prefix D2. The same row and date-pattern preconditions as in Decl1
             // apply.
-            DataTable tmp_tab = new DataTable();
-            tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             string kpp = new string(' ', 0);
             if (WorkInfo.wrk_orgd.inn.Length != 12)
@@ -1384,8 +1346,7 @@ namespace Declarant_Alko.modalDialogs
 
                 #region
 
-                DataTable tab = new DataTable();
-                tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 xw.WriteAttributeString("НомФорм", "02");
                 xw.WriteAttributeString("ПризПериодОтч", tab.Rows[0][0].ToString());
@@ -1416,8 +1377,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Организация");
 
-                DataTable dtOrg = new DataTable();
-                dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowOrg = dtOrg.Rows.Count;
 
                 xw.WriteStartElement("Реквизиты");
@@ -1461,8 +1421,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Деятельность");
 
-                DataTable dt = new DataTable();
-                dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'01','02','04'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'01','02','04'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow = dt.Rows.Count;
 
                 // With no licences for '01','02','04', a second query for '10','11' supplies
@@ -1484,8 +1443,7 @@ namespace Declarant_Alko.modalDialogs
                 }
                 else
                 {
-                    DataTable ors2 = new DataTable();
-                    ors2 = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'10','11'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable ors2 = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'10','11'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     if (ors2.Rows.Count > 0)
                     {
                         xw.WriteStartElement("Нелицензируемая");
@@ -1498,15 +1456,13 @@ namespace Declarant_Alko.modalDialogs
                 xw.WriteEndElement(); //Окончание ОргФО-2
                 #endregion
 
-                DataTable suborg_tab = new DataTable();
-                suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 int ColRowsub = suborg_tab.Rows.Count;
                 for (int s = 0; s < ColRowsub; s++)
                 {
-                    DataTable s2col = new DataTable();
                     // Usage rows per branch, keyed by column 12 of suborgs and by decid.
-                    s2col = DBW.DBExecDataTable(DecExp.F2Isp(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable s2col = DBW.DBExecDataTable(DecExp.F2Isp(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRow_s2col = s2col.Rows.Count;
 
                     xw.WriteStartElement("ОбъемИспользования");
@@ -1591,8 +1547,7 @@ namespace Declarant_Alko.modalDialogs
 
             // Form 03, file prefix D3. The same row and date-pattern preconditions as in Decl1
             // apply.
-            DataTable tmp_tab = new DataTable();
-            tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             string kpp = new string(' ', 0);
             if (WorkInfo.wrk_orgd.inn.Length != 12)
@@ -1627,8 +1582,7 @@ namespace Declarant_Alko.modalDialogs
 
                 #region
 
-                DataTable tab = new DataTable();
-                tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 xw.WriteAttributeString("НомФорм", "03");
                 xw.WriteAttributeString("ПризПериодОтч", tab.Rows[0][0].ToString());
@@ -1659,8 +1613,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Организация");
 
-                DataTable dtOrg = new DataTable();
-                dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowOrg = dtOrg.Rows.Count;
 
                 xw.WriteStartElement("Реквизиты");
@@ -1716,8 +1669,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Деятельность");
 
-                DataTable dt = new DataTable();
-                dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'02','04'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'02','04'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow = dt.Rows.Count;
 
                 if (ColRow > 0)
@@ -1748,15 +1700,13 @@ namespace Declarant_Alko.modalDialogs
                 xw.WriteEndElement(); //Окончание ОргФО-3
                 #endregion
 
-                DataTable suborg_tab = new DataTable();
-                suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 int ColRowsub = suborg_tab.Rows.Count;
                 for (int s = 0; s < ColRowsub; s++)
                 {
-                    DataTable s3col = new DataTable();
                     // Rows per branch, keyed by column 12 of suborgs and by decid.
-                    s3col = DBW.DBExecDataTable(DecExp.F3Isp(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable s3col = DBW.DBExecDataTable(DecExp.F3Isp(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRow_s3col = s3col.Rows.Count;
 
                     xw.WriteStartElement("ОбъемПрОб");
@@ -1808,10 +1758,9 @@ namespace Declarant_Alko.modalDialogs
                         // carried by the ОтгруженоРФ children instead of ПрОбор.
                         xw.WriteAttributeString("П000000000019", s3col.Rows[is3]["P18"].ToString().Replace(',', '.'));
 
-                        DataTable otgrrf = new DataTable();
                         // Shipments are looked up by column 12 of the row, which is not written
                         // itself.
-                        otgrrf = DBW.DBExecDataTable(DecExp.F3rf(s3col.Rows[is3][12].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                        DataTable otgrrf = DBW.DBExecDataTable(DecExp.F3rf(s3col.Rows[is3][12].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                         int ColRow_otgrrf = otgrrf.Rows.Count;
                         for (int fr = 0; fr < ColRow_otgrrf; fr++)
                         {
@@ -1859,8 +1808,7 @@ namespace Declarant_Alko.modalDialogs
 
             // Form 04, file prefix D4. The same row and date-pattern preconditions as in Decl1
             // apply.
-            DataTable tmp_tab = new DataTable();
-            tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             string kpp = new string(' ', 0);
             if (WorkInfo.wrk_orgd.inn.Length != 12)
@@ -1895,8 +1843,7 @@ namespace Declarant_Alko.modalDialogs
 
                 #region
 
-                DataTable tab = new DataTable();
-                tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 xw.WriteAttributeString("НомФорм", "04");
                 xw.WriteAttributeString("ПризПериодОтч", tab.Rows[0][0].ToString());
@@ -1927,8 +1874,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Организация");
 
-                DataTable dtOrg = new DataTable();
-                dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowOrg = dtOrg.Rows.Count;
 
                 xw.WriteStartElement("Реквизиты");
@@ -1984,8 +1930,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Деятельность");
 
-                DataTable dt = new DataTable();
-                dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'02','04'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'02','04'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow = dt.Rows.Count;
 
                 if (ColRow > 0)
@@ -2004,10 +1949,9 @@ namespace Declarant_Alko.modalDialogs
                 }
                 else
                 {
-                    DataTable ors2 = new DataTable();
                     // With no licences for '02','04', the first row for '08','09' supplies ВидДеят
                     // for Нелицензируемая. If there is none, Деятельность stays empty.
-                    ors2 = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'08','09'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable ors2 = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'08','09'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     if (ors2.Rows.Count > 0)
                     {
                         xw.WriteStartElement("Нелицензируемая");
@@ -2021,15 +1965,13 @@ namespace Declarant_Alko.modalDialogs
                 xw.WriteEndElement(); //Окончание ОргФО-4
                 #endregion
 
-                DataTable suborg_tab = new DataTable();
-                suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 int ColRowsub = suborg_tab.Rows.Count;
                 for (int s = 0; s < ColRowsub; s++)
                 {
-                    DataTable s4col = new DataTable();
                     // Usage rows per branch, keyed by column 12 of suborgs and by decid.
-                    s4col = DBW.DBExecDataTable(DecExp.F4Isp(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable s4col = DBW.DBExecDataTable(DecExp.F4Isp(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRow_s4col = s4col.Rows.Count;
 
                     xw.WriteStartElement("ОбъемИспользования");
@@ -2108,8 +2050,7 @@ namespace Declarant_Alko.modalDialogs
 
             // Form 05, file prefix D5. It is meant for declarants whose INN is not 12 characters;
             // see the check below.
-            DataTable tmp_tab = new DataTable();
-            tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             string kpp = new string(' ', 0);
             if (WorkInfo.wrk_orgd.inn.Length != 12)
@@ -2159,8 +2100,7 @@ namespace Declarant_Alko.modalDialogs
 
                 #region
 
-                DataTable tab = new DataTable();
-                tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 xw.WriteAttributeString("НомФорм", "05");
                 xw.WriteAttributeString("ПризПериодОтч", tab.Rows[0][0].ToString());
@@ -2191,8 +2131,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Организация");
 
-                DataTable dtOrg = new DataTable();
-                dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowOrg = dtOrg.Rows.Count;
 
                 xw.WriteStartElement("Реквизиты");
@@ -2248,8 +2187,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Деятельность");
 
-                DataTable dt = new DataTable();
-                dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'03','05'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'03','05'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow = dt.Rows.Count;
 
                 if (ColRow > 0)
@@ -2280,16 +2218,14 @@ namespace Declarant_Alko.modalDialogs
                 xw.WriteEndElement(); //Окончание ОргФО-5
                 #endregion
 
-                DataTable suborg_tab = new DataTable();
-                suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 int ColRowsub = suborg_tab.Rows.Count;
                 for (int s = 0; s < ColRowsub; s++)
                 {
-                    DataTable vidcods = new DataTable();
                     // Turnover codes per branch for form 05. Unlike forms 11 and 12, every branch
                     // is written here.
-                    vidcods = DBW.DBExecDataTable(DecExp.vidcodes("DecF5", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable vidcods = DBW.DBExecDataTable(DecExp.vidcodes("DecF5", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRowVid = vidcods.Rows.Count;
 
                     xw.WriteStartElement("ОбъемОборота");
@@ -2322,9 +2258,8 @@ namespace Declarant_Alko.modalDialogs
 
                         xw.WriteAttributeString("П000000000003", vidcods.Rows[v][0].ToString());
 
-                        DataTable provod = new DataTable();
                         // Turnover rows keyed by branch, declaration and turnover code.
-                        provod = DBW.DBExecDataTable(DecExp.F5obor(suborg_tab.Rows[s][12].ToString(), decid, vidcods.Rows[v][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                        DataTable provod = DBW.DBExecDataTable(DecExp.F5obor(suborg_tab.Rows[s][12].ToString(), decid, vidcods.Rows[v][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                         int ColRow_provod = provod.Rows.Count;
                         for (int p = 0; p < ColRow_provod; p++)
                         {
@@ -2414,8 +2349,7 @@ namespace Declarant_Alko.modalDialogs
 
             // Form 06, file prefix D6. Here Справочники is the first child of Файл, before
             // ФормаОтч, and lists contractors first and producers second.
-            DataTable tmp_tab = new DataTable();
-            tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             string kpp = new string(' ', 0);
             if (WorkInfo.wrk_orgd.inn.Length != 12)
@@ -2448,9 +2382,8 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Справочники");
 
-                DataTable poslist = new DataTable();
                 // Contractors used in form 06 for this declaration.
-                poslist = DBW.DBExecDataTable(DecExp.postav_r("DecF6", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable poslist = DBW.DBExecDataTable(DecExp.postav_r("DecF6", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow_poslist = poslist.Rows.Count;
                 for (int pos = 0; pos < ColRow_poslist; pos++)
                 {
@@ -2464,8 +2397,7 @@ namespace Declarant_Alko.modalDialogs
                     {
                         xw.WriteStartElement("Резидент");
 
-                        DataTable postlist = new DataTable();
-                        postlist = DBW.DBExecDataTable(DecExp.postav_rl(poslist.Rows[pos][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                        DataTable postlist = DBW.DBExecDataTable(DecExp.postav_rl(poslist.Rows[pos][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                         int ColRow_postlist = postlist.Rows.Count;
                         for (int i = 0; i < ColRow_postlist; i++)
                         {
@@ -2537,8 +2469,7 @@ namespace Declarant_Alko.modalDialogs
                     xw.WriteEndElement();
                 }
 
-                DataTable prod_tab = new DataTable();
-                prod_tab = DBW.DBExecDataTable(DecExp.proizv("DecF6", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable prod_tab = DBW.DBExecDataTable(DecExp.proizv("DecF6", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowProd = prod_tab.Rows.Count;
                 for (int r = 0; r < ColRowProd; r++)
                 {
@@ -2576,10 +2507,9 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("ФормаОтч");
 
-                DataTable tab = new DataTable();
                 // tab is loaded here, after Справочники, and is also needed later for orglic430.
                 // It must be loaded before the Деятельность block.
-                tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 xw.WriteAttributeString("НомФорм", "06");
                 xw.WriteAttributeString("ПризПериодОтч", tab.Rows[0][0].ToString());
@@ -2607,8 +2537,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Организация");
 
-                DataTable dtOrg = new DataTable();
-                dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowOrg = dtOrg.Rows.Count;
 
                 xw.WriteStartElement("Реквизиты");
@@ -2663,8 +2592,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Деятельность");
 
-                DataTable dt = new DataTable();
-                dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'01','02','03','04','05'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'01','02','03','04','05'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow = dt.Rows.Count;
 
                 if (ColRow > 0)
@@ -2695,20 +2623,17 @@ namespace Declarant_Alko.modalDialogs
                 xw.WriteEndElement(); //Окончание ОргФО-6
                 #endregion
 
-                DataTable suborg_tab = new DataTable();
-                suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 int ColRowsub = suborg_tab.Rows.Count;
                 for (int s = 0; s < ColRowsub; s++)
                 {
-                    DataTable vidcods = new DataTable();
                     // This count, for deliveries, sets only the НаличиеПоставки flag.
-                    vidcods = DBW.DBExecDataTable(DecExp.vidcodes_6_7("DecF6", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable vidcods = DBW.DBExecDataTable(DecExp.vidcodes_6_7("DecF6", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRowVid = vidcods.Rows.Count;
 
-                    DataTable vidcods_V = new DataTable();
                     // This count, for returns, sets only the НаличиеВозврата flag.
-                    vidcods_V = DBW.DBExecDataTable(DecExp.vidcodes_6_7_V("DecF6", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable vidcods_V = DBW.DBExecDataTable(DecExp.vidcodes_6_7_V("DecF6", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRowVidV = vidcods_V.Rows.Count;
 
 
@@ -2760,8 +2685,7 @@ namespace Declarant_Alko.modalDialogs
                         xw.WriteAttributeString("П000000000003", vidcods.Rows[v][0].ToString());
 
 
-                        DataTable proizvid = new DataTable();
-                        proizvid = DBW.DBExecDataTable(DecExp.proizvVid("DecF6", vidcods.Rows[v][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                        DataTable proizvid = DBW.DBExecDataTable(DecExp.proizvVid("DecF6", vidcods.Rows[v][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                         int ColRowProizvid = proizvid.Rows.Count;
                         for (int pv = 0; pv < ColRowProizvid; pv++)
                         {
@@ -2770,9 +2694,8 @@ namespace Declarant_Alko.modalDialogs
 
                             xw.WriteAttributeString("ИдПроизвИмп", proizvid.Rows[pv][0].ToString());
 
-                            DataTable postavvid = new DataTable();
                             // Recipients for this code and producer, read through postavVid_6_7.
-                            postavvid = DBW.DBExecDataTable(DecExp.postavVid_6_7("DecF6", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                            DataTable postavvid = DBW.DBExecDataTable(DecExp.postavVid_6_7("DecF6", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                             int ColRowPostvid = postavvid.Rows.Count;
                             for (int ps = 0; ps < ColRowPostvid; ps++)
                             {
@@ -2783,8 +2706,7 @@ namespace Declarant_Alko.modalDialogs
                                 // ИдЛицензии is left out when column 1 is the string "0". The
                                 // value is still passed to the two data queries below.
                                 if (postavvid.Rows[ps][1].ToString() != "0") { xw.WriteAttributeString("ИдЛицензии", postavvid.Rows[ps][1].ToString()); }
-                                DataTable prodpostav = new DataTable();
-                                prodpostav = DBW.DBExecDataTable(DecExp.datapost_6_7("DecF6", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), postavvid.Rows[ps][0].ToString(), postavvid.Rows[ps][1].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                DataTable prodpostav = DBW.DBExecDataTable(DecExp.datapost_6_7("DecF6", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), postavvid.Rows[ps][0].ToString(), postavvid.Rows[ps][1].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                 int ColRowProdpostav = prodpostav.Rows.Count;
                                 for (int ppst = 0; ppst < ColRowProdpostav; ppst++)
                                 {
@@ -2863,8 +2785,7 @@ namespace Declarant_Alko.modalDialogs
 
             // Form 07, file prefix D7. As in form 06, Справочники comes before ФормаОтч, but here
             // producers are listed before suppliers.
-            DataTable tmp_tab = new DataTable();
-            tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             string kpp = new string(' ', 0);
             if (WorkInfo.wrk_orgd.inn.Length != 12)
@@ -2897,8 +2818,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Справочники");
 
-                DataTable prod_tab = new DataTable();
-                prod_tab = DBW.DBExecDataTable(DecExp.proizv("DecF7", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable prod_tab = DBW.DBExecDataTable(DecExp.proizv("DecF7", "ProdId", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowProd = prod_tab.Rows.Count;
                 for (int r = 0; r < ColRowProd; r++)
                 {
@@ -2930,8 +2850,7 @@ namespace Declarant_Alko.modalDialogs
                 }
 
 
-                DataTable postav_tab = new DataTable();
-                postav_tab = DBW.DBExecDataTable(DecExp.postav_r("DecF7", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable postav_tab = DBW.DBExecDataTable(DecExp.postav_r("DecF7", decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowPostav = postav_tab.Rows.Count;
                 for (int r = 0; r < ColRowPostav; r++)
                 {
@@ -2944,8 +2863,7 @@ namespace Declarant_Alko.modalDialogs
                     if (Convert.ToBoolean(postav_tab.Rows[r][2].ToString()))
                     {
                         xw.WriteStartElement("Резидент");
-                        DataTable postav_tab_licens = new DataTable();
-                        postav_tab_licens = DBW.DBExecDataTable(DecExp.postav_rl(postav_tab.Rows[r][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                        DataTable postav_tab_licens = DBW.DBExecDataTable(DecExp.postav_rl(postav_tab.Rows[r][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                         int ColRowPostL = postav_tab_licens.Rows.Count;
                         for (int p = 0; p < ColRowPostL; p++)
                         {
@@ -3019,8 +2937,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("ФормаОтч");
 
-                DataTable tab = new DataTable();
-                tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 xw.WriteAttributeString("НомФорм", "07");
                 xw.WriteAttributeString("ПризПериодОтч", tab.Rows[0][0].ToString());
@@ -3045,8 +2962,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Организация");
 
-                DataTable dtOrg = new DataTable();
-                dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowOrg = dtOrg.Rows.Count;
 
                 xw.WriteStartElement("Реквизиты");
@@ -3101,8 +3017,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Деятельность");
 
-                DataTable dt = new DataTable();
-                dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'01','02','03','04','05'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'01','02','03','04','05'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow = dt.Rows.Count;
 
                 if (ColRow > 0)
@@ -3121,10 +3036,9 @@ namespace Declarant_Alko.modalDialogs
                 }
                 else
                 {
-                    DataTable ors2 = new DataTable();
                     // With no licences for '01' to '05', the first row for '08' to '11' supplies
                     // ВидДеят for Нелицензируемая. If there is none, Деятельность stays empty.
-                    ors2 = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'08','09','10','11'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable ors2 = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'08','09','10','11'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     if (ors2.Rows.Count > 0)
                     {
                         xw.WriteStartElement("Нелицензируемая");
@@ -3137,20 +3051,17 @@ namespace Declarant_Alko.modalDialogs
                 xw.WriteEndElement(); //Окончание ОргФО-7
                 #endregion
 
-                DataTable suborg_tab = new DataTable();
-                suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 int ColRowsub = suborg_tab.Rows.Count;
                 for (int s = 0; s < ColRowsub; s++)
                 {
-                    DataTable vidcods = new DataTable();
                     // This count, for purchases, sets only the НаличиеЗакупки flag.
-                    vidcods = DBW.DBExecDataTable(DecExp.vidcodes_6_7("DecF7", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable vidcods = DBW.DBExecDataTable(DecExp.vidcodes_6_7("DecF7", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRowVid = vidcods.Rows.Count;
 
-                    DataTable vidcods_V = new DataTable();
                     // This count, for returns, sets only the НаличиеВозврата flag.
-                    vidcods_V = DBW.DBExecDataTable(DecExp.vidcodes_6_7_V("DecF7", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable vidcods_V = DBW.DBExecDataTable(DecExp.vidcodes_6_7_V("DecF7", suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRowVidV = vidcods_V.Rows.Count;
 
 
@@ -3199,8 +3110,7 @@ namespace Declarant_Alko.modalDialogs
                         xw.WriteAttributeString("П000000000003", vidcods.Rows[v][0].ToString());
 
 
-                        DataTable proizvid = new DataTable();
-                        proizvid = DBW.DBExecDataTable(DecExp.proizvVid("DecF7", vidcods.Rows[v][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                        DataTable proizvid = DBW.DBExecDataTable(DecExp.proizvVid("DecF7", vidcods.Rows[v][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                         int ColRowProizvid = proizvid.Rows.Count;
                         for (int pv = 0; pv < ColRowProizvid; pv++)
                         {
@@ -3209,8 +3119,7 @@ namespace Declarant_Alko.modalDialogs
 
                             xw.WriteAttributeString("ИдПроизвИмп", proizvid.Rows[pv][0].ToString());
 
-                            DataTable postavvid = new DataTable();
-                            postavvid = DBW.DBExecDataTable(DecExp.postavVid_6_7("DecF7", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                            DataTable postavvid = DBW.DBExecDataTable(DecExp.postavVid_6_7("DecF7", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                             int ColRowPostvid = postavvid.Rows.Count;
                             for (int ps = 0; ps < ColRowPostvid; ps++)
                             {
@@ -3221,8 +3130,7 @@ namespace Declarant_Alko.modalDialogs
                                 // ИдЛицензии is left out when column 1 is the string "0", but the
                                 // value is still passed to both data queries.
                                 if (postavvid.Rows[ps][1].ToString() != "0") { xw.WriteAttributeString("ИдЛицензии", postavvid.Rows[ps][1].ToString()); }
-                                DataTable prodpostav = new DataTable();
-                                prodpostav = DBW.DBExecDataTable(DecExp.datapost_6_7("DecF7", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), postavvid.Rows[ps][0].ToString(), postavvid.Rows[ps][1].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                DataTable prodpostav = DBW.DBExecDataTable(DecExp.datapost_6_7("DecF7", vidcods.Rows[v][0].ToString(), proizvid.Rows[pv][0].ToString(), postavvid.Rows[ps][0].ToString(), postavvid.Rows[ps][1].ToString(), suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                 int ColRowProdpostav = prodpostav.Rows.Count;
                                 for (int ppst = 0; ppst < ColRowProdpostav; ppst++)
                                 {
@@ -3297,8 +3205,7 @@ namespace Declarant_Alko.modalDialogs
 
             // Form 08, file prefix N1. Справочники comes after ФормаОтч and lists carriers,
             // vehicles and recipients.
-            DataTable tmp_tab = new DataTable();
-            tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             string kpp = new string(' ', 0);
             if (WorkInfo.wrk_orgd.inn.Length != 12)
@@ -3332,8 +3239,7 @@ namespace Declarant_Alko.modalDialogs
                 xw.WriteStartElement("ФормаОтч");
                 #region
 
-                DataTable tab = new DataTable();
-                tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 xw.WriteAttributeString("НомФорм", "08");
                 xw.WriteAttributeString("ПризПериодОтч", tab.Rows[0][0].ToString());
@@ -3356,9 +3262,8 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Справочники");
 
-                DataTable tabl = new DataTable();
                 // Carriers used in form 08 for this declaration.
-                tabl = DBW.DBExecDataTable(DecExp.postav_form8(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tabl = DBW.DBExecDataTable(DecExp.postav_form8(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow_tabl = tabl.Rows.Count;
                 for (int t = 0; t < ColRow_tabl; t++)
                 {
@@ -3409,10 +3314,9 @@ namespace Declarant_Alko.modalDialogs
                         xw.WriteEndElement();
                     }
 
-                    DataTable tablLic = new DataTable();
                     // Carrier licences are keyed by column 0 of the carrier row. Each licence gets
                     // its own Лицензии wrapper.
-                    tablLic = DBW.DBExecDataTable(DecExp.postav_rl(tabl.Rows[t][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable tablLic = DBW.DBExecDataTable(DecExp.postav_rl(tabl.Rows[t][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRow_tablLic = tablLic.Rows.Count;
                     for (int tl = 0; tl < ColRow_tablLic; tl++)
                     {
@@ -3436,8 +3340,7 @@ namespace Declarant_Alko.modalDialogs
                 // recipients below repeat the same delete, insert, read sequence with TCdel, TCins
                 // and TCcc.
                 DBW.DBExecNoQueryCE(DecExp.TSins(decid), "base");
-                DataTable dtTS = new DataTable();
-                dtTS = DBW.DBExecDataTable(DecExp.TSSs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtTS = DBW.DBExecDataTable(DecExp.TSSs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowTS = dtTS.Rows.Count;
                 for (int tl = 0; tl < ColRowTS; tl++)
                 {
@@ -3451,8 +3354,7 @@ namespace Declarant_Alko.modalDialogs
                 }
                 DBW.DBExecNoQueryCE(DecExp.TCdel(), "base");
                 DBW.DBExecNoQueryCE(DecExp.TCins(decid), "base");
-                DataTable dtTSC = new DataTable();
-                dtTSC = DBW.DBExecDataTable(DecExp.TCcc(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtTSC = DBW.DBExecDataTable(DecExp.TCcc(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowTSC = dtTSC.Rows.Count;
                 for (int tl = 0; tl < ColRowTSC; tl++)
                 {
@@ -3485,8 +3387,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Организация");
 
-                DataTable dtOrg = new DataTable();
-                dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowOrg = dtOrg.Rows.Count;
 
                 xw.WriteStartElement("Реквизиты");
@@ -3542,8 +3443,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Деятельность");
 
-                DataTable dt = new DataTable();
-                dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'01','02','03','04','05'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'01','02','03','04','05'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow = dt.Rows.Count;
 
                 if (ColRow > 0)
@@ -3575,16 +3475,14 @@ namespace Declarant_Alko.modalDialogs
                 #endregion
 
 
-                DataTable suborg_tab = new DataTable();
-                suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 int ColRowsub = suborg_tab.Rows.Count;
                 for (int s = 0; s < ColRowsub; s++)
                 {
 
-                    DataTable s8col = new DataTable();
                     // Transport types per branch, keyed by column 12 of suborgs and by decid.
-                    s8col = DBW.DBExecDataTable(DecExp.tsttypes(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable s8col = DBW.DBExecDataTable(DecExp.tsttypes(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRow_s8col = s8col.Rows.Count;
 
                     xw.WriteStartElement("ОбъемПеревозки");
@@ -3618,8 +3516,7 @@ namespace Declarant_Alko.modalDialogs
                         // every nested query below.
                         xw.WriteAttributeString("П000000000002", s8col.Rows[tst][0].ToString());
 
-                        DataTable tstprod = new DataTable();
-                        tstprod = DBW.DBExecDataTable(DecExp.tssprod(suborg_tab.Rows[s][12].ToString(), decid, s8col.Rows[tst][1].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                        DataTable tstprod = DBW.DBExecDataTable(DecExp.tssprod(suborg_tab.Rows[s][12].ToString(), decid, s8col.Rows[tst][1].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                         int ColRow_tstprod = tstprod.Rows.Count;
                         for (int pr = 0; pr < ColRow_tstprod; pr++)
                         {
@@ -3627,8 +3524,7 @@ namespace Declarant_Alko.modalDialogs
                             // Column 1 is written. Column 0 keys svedpresq and all deeper queries.
                             xw.WriteAttributeString("П000000000004", tstprod.Rows[pr][1].ToString());
 
-                            DataTable presquest = new DataTable();
-                            presquest = DBW.DBExecDataTable(DecExp.svedpresq(suborg_tab.Rows[s][12].ToString(), decid, s8col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                            DataTable presquest = DBW.DBExecDataTable(DecExp.svedpresq(suborg_tab.Rows[s][12].ToString(), decid, s8col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                             int ColRow_presquest = presquest.Rows.Count;
                             for (int ps = 0; ps < ColRow_presquest; ps++)
                             {
@@ -3640,8 +3536,7 @@ namespace Declarant_Alko.modalDialogs
                                 // value is still passed to transpq and below.
                                 if (presquest.Rows[ps][1].ToString() != "0") { xw.WriteAttributeString("ИдЛицензии", presquest.Rows[ps][1].ToString()); }
 
-                                DataTable transpq = new DataTable();
-                                transpq = DBW.DBExecDataTable(DecExp.transpq(suborg_tab.Rows[s][12].ToString(), decid, s8col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString(), presquest.Rows[ps][0].ToString(), presquest.Rows[ps][1].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                DataTable transpq = DBW.DBExecDataTable(DecExp.transpq(suborg_tab.Rows[s][12].ToString(), decid, s8col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString(), presquest.Rows[ps][0].ToString(), presquest.Rows[ps][1].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                 int ColRow_transpq = transpq.Rows.Count;
                                 for (int pq = 0; pq < ColRow_transpq; pq++)
                                 {
@@ -3650,8 +3545,7 @@ namespace Declarant_Alko.modalDialogs
 
                                     xw.WriteAttributeString("ИдТС", transpq.Rows[pq][0].ToString());
 
-                                    DataTable svedtnq = new DataTable();
-                                    svedtnq = DBW.DBExecDataTable(DecExp.svedtnq(suborg_tab.Rows[s][12].ToString(), decid, s8col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString(), presquest.Rows[ps][0].ToString(), presquest.Rows[ps][1].ToString(), transpq.Rows[pq][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                    DataTable svedtnq = DBW.DBExecDataTable(DecExp.svedtnq(suborg_tab.Rows[s][12].ToString(), decid, s8col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString(), presquest.Rows[ps][0].ToString(), presquest.Rows[ps][1].ToString(), transpq.Rows[pq][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                     int ColRow_svedtnq = svedtnq.Rows.Count;
                                     for (int vtn = 0; vtn < ColRow_svedtnq; vtn++)
                                     {
@@ -3668,8 +3562,7 @@ namespace Declarant_Alko.modalDialogs
                                             xw.WriteAttributeString("П000000000015", svedtnq.Rows[vtn][1].ToString());
                                             xw.WriteAttributeString("П000000000016", svedtnq.Rows[vtn][2].ToString().Replace(',', '.'));
                                         }
-                                        DataTable svedttnq = new DataTable();
-                                        svedttnq = DBW.DBExecDataTable(DecExp.svedttnq(suborg_tab.Rows[s][12].ToString(), decid, s8col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString(), presquest.Rows[ps][0].ToString(), presquest.Rows[ps][1].ToString(), transpq.Rows[pq][0].ToString(), svedtnq.Rows[vtn][0].ToString(), svedtnq.Rows[vtn][1].ToString(), svedtnq.Rows[vtn][2].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                        DataTable svedttnq = DBW.DBExecDataTable(DecExp.svedttnq(suborg_tab.Rows[s][12].ToString(), decid, s8col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString(), presquest.Rows[ps][0].ToString(), presquest.Rows[ps][1].ToString(), transpq.Rows[pq][0].ToString(), svedtnq.Rows[vtn][0].ToString(), svedtnq.Rows[vtn][1].ToString(), svedtnq.Rows[vtn][2].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                         int ColRow_svedttnq = svedttnq.Rows.Count;
                                         for (int vttn = 0; vttn < ColRow_svedttnq; vttn++)
                                         {
@@ -3730,8 +3623,7 @@ namespace Declarant_Alko.modalDialogs
 
             // Form 09, file prefix N2. Справочники comes after ФормаОтч and lists contractors and
             // vehicles.
-            DataTable tmp_tab = new DataTable();
-            tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+            DataTable tmp_tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
             string kpp = new string(' ', 0);
             if (WorkInfo.wrk_orgd.inn.Length != 12)
@@ -3765,8 +3657,7 @@ namespace Declarant_Alko.modalDialogs
                 xw.WriteStartElement("ФормаОтч");
                 #region
 
-                DataTable tab = new DataTable();
-                tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tab = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 xw.WriteAttributeString("НомФорм", "09");
                 xw.WriteAttributeString("ПризПериодОтч", tab.Rows[0][0].ToString());
@@ -3789,9 +3680,8 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Справочники");
 
-                DataTable tabl = new DataTable();
                 // Contractors used in form 09 for this declaration.
-                tabl = DBW.DBExecDataTable(DecExp.postav_c9(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable tabl = DBW.DBExecDataTable(DecExp.postav_c9(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow_tabl = tabl.Rows.Count;
                 for (int t = 0; t < ColRow_tabl; t++)
                 {
@@ -3850,8 +3740,7 @@ namespace Declarant_Alko.modalDialogs
                 // Same delete, insert, read sequence as form 08, but with TSins9 filling the
                 // vehicle rows for this form.
                 DBW.DBExecNoQueryCE(DecExp.TSins9(decid), "base");
-                DataTable dtTS = new DataTable();
-                dtTS = DBW.DBExecDataTable(DecExp.TSSs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtTS = DBW.DBExecDataTable(DecExp.TSSs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowTS = dtTS.Rows.Count;
                 for (int tl = 0; tl < ColRowTS; tl++)
                 {
@@ -3873,8 +3762,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Организация");
 
-                DataTable dtOrg = new DataTable();
-                dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dtOrg = DBW.DBExecDataTable(DecExp.org(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRowOrg = dtOrg.Rows.Count;
 
                 xw.WriteStartElement("Реквизиты");
@@ -3919,8 +3807,7 @@ namespace Declarant_Alko.modalDialogs
 
                 xw.WriteStartElement("Деятельность");
 
-                DataTable dt = new DataTable();
-                dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'07'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable dt = DBW.DBExecDataTable(DecExp.orglic430(tab.Rows[0][5].ToString(), "'07'"), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                 int ColRow = dt.Rows.Count;
 
                 // Лицензируемая is written even with no rows for code '07', leaving an empty
@@ -3946,16 +3833,14 @@ namespace Declarant_Alko.modalDialogs
                 #endregion
 
 
-                DataTable suborg_tab = new DataTable();
-                suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                DataTable suborg_tab = DBW.DBExecDataTable(DecExp.suborgs(), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 
                 int ColRowsub = suborg_tab.Rows.Count;
                 for (int s = 0; s < ColRowsub; s++)
                 {
-                    DataTable s9col = new DataTable();
                     // Transport types per branch for form 09, keyed by column 12 of suborgs and by
                     // decid.
-                    s9col = DBW.DBExecDataTable(DecExp.tsttypes9(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                    DataTable s9col = DBW.DBExecDataTable(DecExp.tsttypes9(suborg_tab.Rows[s][12].ToString(), decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                     int ColRow_s9col = s9col.Rows.Count;
 
                     xw.WriteStartElement("ОбъемПеревозки");
@@ -3990,8 +3875,7 @@ namespace Declarant_Alko.modalDialogs
                         // nested queries.
                         xw.WriteAttributeString("П000000000002", s9col.Rows[tst][0].ToString());
 
-                        DataTable tstprod = new DataTable();
-                        tstprod = DBW.DBExecDataTable(DecExp.tssprod9(suborg_tab.Rows[s][12].ToString(), decid, s9col.Rows[tst][1].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                        DataTable tstprod = DBW.DBExecDataTable(DecExp.tssprod9(suborg_tab.Rows[s][12].ToString(), decid, s9col.Rows[tst][1].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                         int ColRow_tstprod = tstprod.Rows.Count;
                         for (int pr = 0; pr < ColRow_tstprod; pr++)
                         {
@@ -4001,8 +3885,7 @@ namespace Declarant_Alko.modalDialogs
                             // consignor query.
                             xw.WriteAttributeString("П000000000003", tstprod.Rows[pr][0].ToString());
 
-                            DataTable presquest = new DataTable();
-                            presquest = DBW.DBExecDataTable(DecExp.svedpresq9(suborg_tab.Rows[s][12].ToString(), decid, s9col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                            DataTable presquest = DBW.DBExecDataTable(DecExp.svedpresq9(suborg_tab.Rows[s][12].ToString(), decid, s9col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                             int ColRow_presquest = presquest.Rows.Count;
                             for (int ps = 0; ps < ColRow_presquest; ps++)
                             {
@@ -4013,8 +3896,7 @@ namespace Declarant_Alko.modalDialogs
                                 // query.
                                 xw.WriteAttributeString("ИдГрузоотправителя", presquest.Rows[ps][0].ToString());
 
-                                DataTable transpq = new DataTable();
-                                transpq = DBW.DBExecDataTable(DecExp.transpq9(suborg_tab.Rows[s][12].ToString(), decid, s9col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString(), presquest.Rows[ps][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                DataTable transpq = DBW.DBExecDataTable(DecExp.transpq9(suborg_tab.Rows[s][12].ToString(), decid, s9col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString(), presquest.Rows[ps][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                 int ColRow_transpq = transpq.Rows.Count;
                                 for (int pq = 0; pq < ColRow_transpq; pq++)
                                 {
@@ -4023,8 +3905,7 @@ namespace Declarant_Alko.modalDialogs
 
                                     xw.WriteAttributeString("ИдТС", transpq.Rows[pq][0].ToString());
 
-                                    DataTable svedtnq = new DataTable();
-                                    svedtnq = DBW.DBExecDataTable(DecExp.svedtnq9(suborg_tab.Rows[s][12].ToString(), decid, s9col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString(), presquest.Rows[ps][0].ToString(), transpq.Rows[pq][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                    DataTable svedtnq = DBW.DBExecDataTable(DecExp.svedtnq9(suborg_tab.Rows[s][12].ToString(), decid, s9col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString(), presquest.Rows[ps][0].ToString(), transpq.Rows[pq][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                     int ColRow_svedtnq = svedtnq.Rows.Count;
                                     for (int vtn = 0; vtn < ColRow_svedtnq; vtn++)
                                     {
@@ -4034,8 +3915,7 @@ namespace Declarant_Alko.modalDialogs
                                         // Column 0 is both the written consignee id and the key
                                         // for the details query.
                                         xw.WriteAttributeString("ИдГрузополучателя", svedtnq.Rows[vtn][0].ToString());
-                                        DataTable svedttnq = new DataTable();
-                                        svedttnq = DBW.DBExecDataTable(DecExp.svedttnq9(suborg_tab.Rows[s][12].ToString(), decid, s9col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString(), presquest.Rows[ps][0].ToString(), transpq.Rows[pq][0].ToString(), svedtnq.Rows[vtn][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
+                                        DataTable svedttnq = DBW.DBExecDataTable(DecExp.svedttnq9(suborg_tab.Rows[s][12].ToString(), decid, s9col.Rows[tst][1].ToString(), tstprod.Rows[pr][0].ToString(), presquest.Rows[ps][0].ToString(), transpq.Rows[pq][0].ToString(), svedtnq.Rows[vtn][0].ToString()), new SqlCeParameter[0], "base", CommandType.Text).Copy();
                                         int ColRow_svedttnq = svedttnq.Rows.Count;
                                         for (int vttn = 0; vttn < ColRow_svedttnq; vttn++)
                                         {

@@ -20,11 +20,10 @@ namespace Declarant_Alko.modalDialogs
 
         public static void Dec_F13(string decid, string path, string dtp1, string verFormDecl)
         {
-            DataTable dtGetFirsNode = new DataTable();
             // The report-form row for this declaration is read once for the file name and read
             // again below for the header. Both reads use row 0, so an empty result throws before
             // anything is written.
-            dtGetFirsNode = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
+            DataTable dtGetFirsNode = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
             string FileName1;
             if (WorkInfo.wrk_orgd.inn.Length != 12 && WorkInfo.wrk_orgd.kpp.Length == 9)
             {
@@ -49,8 +48,7 @@ namespace Declarant_Alko.modalDialogs
             mainNode.ВерсФорм = verFormDecl;
 
             mainNode.ФормаОтч = new format4320_F13.ФайлФормаОтч();
-            DataTable dtGetFirsNode1 = new DataTable();
-            dtGetFirsNode1 = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
+            DataTable dtGetFirsNode1 = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
             mainNode.ФормаОтч.НомФорм = "13";
             mainNode.ФормаОтч.ГодПериодОтч = dtGetFirsNode1.Rows[0][2].ToString();
             // The value "1" marks a primary report. Any other value produces a corrective block
@@ -69,10 +67,9 @@ namespace Declarant_Alko.modalDialogs
             mainNode.Документ.Организация.Деятельность.Нелицензируемая = new format4320_F13.ФайлДокументОрганизацияДеятельностьНелицензируемая();
             mainNode.Документ.Организация.Деятельность.Нелицензируемая.ВидДеят = "09";
 
-            DataTable dtOrg = new DataTable();
             // Organisation details come from row 0 of this query by column position. The column
             // order of the query and these indexes must change together.
-            dtOrg = DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
+            DataTable dtOrg = DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
 
             mainNode.Документ.Организация.Реквизиты = new format4320_F13.ФайлДокументОрганизацияРеквизиты();
             mainNode.Документ.Организация.Реквизиты.Наим = dtOrg.Rows[0][0].ToString();
@@ -146,8 +143,7 @@ namespace Declarant_Alko.modalDialogs
             
             DecF13TableAdapter decF13 = new DecF13TableAdapter();
             baseDataSet1.DecF13DataTable decF13Tab = new baseDataSet1.DecF13DataTable();
-            DataTable subOrgTab = new DataTable();
-            subOrgTab = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
+            DataTable subOrgTab = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
             int subordrows = subOrgTab.Rows.Count;
             mainNode.Документ.Сведения = new List<format4320_F13.ФайлДокументСведения>();
             // Branch rows are matched to the sub-organisation rows by the same position i. Both
@@ -291,8 +287,7 @@ namespace Declarant_Alko.modalDialogs
 
         public static void Dec_F14(string decid, string path, string dtp1, string verFormDecl)
         {
-            DataTable dtGetFirsNode = new DataTable();
-            dtGetFirsNode = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
+            DataTable dtGetFirsNode = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
             string FileName1;
             if (WorkInfo.wrk_orgd.inn.Length != 12 && WorkInfo.wrk_orgd.kpp.Length == 9)
             {
@@ -312,8 +307,7 @@ namespace Declarant_Alko.modalDialogs
             mainNode.ВерсФорм = verFormDecl;
 
             mainNode.ФормаОтч = new format4320_F14.ФайлФормаОтч();
-            DataTable dtGetFirsNode1 = new DataTable();
-            dtGetFirsNode1 = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
+            DataTable dtGetFirsNode1 = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
             mainNode.ФормаОтч.НомФорм = "14";
             mainNode.ФормаОтч.ГодПериодОтч = dtGetFirsNode1.Rows[0][2].ToString();
             // The value "1" marks a primary report. Otherwise a corrective block is written with
@@ -332,8 +326,7 @@ namespace Declarant_Alko.modalDialogs
             mainNode.Документ.Организация.Деятельность.Нелицензируемая = new format4320_F14.ФайлДокументОрганизацияДеятельностьНелицензируемая();
             mainNode.Документ.Организация.Деятельность.Нелицензируемая.ВидДеят = "09";
 
-            DataTable dtOrg = new DataTable();
-            dtOrg = DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
+            DataTable dtOrg = DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
 
             mainNode.Документ.Организация.Реквизиты = new format4320_F14.ФайлДокументОрганизацияРеквизиты();
             mainNode.Документ.Организация.Реквизиты.Наим = dtOrg.Rows[0][0].ToString();
@@ -401,8 +394,7 @@ namespace Declarant_Alko.modalDialogs
 
             DecF14TableAdapter decF14 = new DecF14TableAdapter();
             baseDataSet1.DecF14DataTable decF14Tab = new baseDataSet1.DecF14DataTable();
-            DataTable subOrgTab = new DataTable();
-            subOrgTab = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
+            DataTable subOrgTab = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
             int subordrows = subOrgTab.Rows.Count;
             mainNode.Документ.Сведения = new List<format4320_F14.ФайлДокументСведения>();
             // Branch rows and sub-organisation rows are paired by the same index i, so both must
@@ -499,8 +491,7 @@ namespace Declarant_Alko.modalDialogs
 
         public static void Dec_F15(string decid, string path, string dtp1, string verFormDecl)
         {
-            DataTable dtGetFirsNode = new DataTable();
-            dtGetFirsNode = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
+            DataTable dtGetFirsNode = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
             string FileName1;
             if (WorkInfo.wrk_orgd.inn.Length != 12 && WorkInfo.wrk_orgd.kpp.Length == 9)
             {
@@ -520,8 +511,7 @@ namespace Declarant_Alko.modalDialogs
             mainNode.ВерсФорм = verFormDecl;
 
             mainNode.ФормаОтч = new format4320_F15.ФайлФормаОтч();
-            DataTable dtGetFirsNode1 = new DataTable();
-            dtGetFirsNode1 = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
+            DataTable dtGetFirsNode1 = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
             mainNode.ФормаОтч.НомФорм = "15";
             mainNode.ФормаОтч.ГодПериодОтч = dtGetFirsNode1.Rows[0][2].ToString();
             // The value "1" marks a primary report. Any other value writes a corrective block with
@@ -540,8 +530,7 @@ namespace Declarant_Alko.modalDialogs
             mainNode.Документ.Организация.Деятельность.Нелицензируемая = new format4320_F15.ФайлДокументОрганизацияДеятельностьНелицензируемая();
             mainNode.Документ.Организация.Деятельность.Нелицензируемая.ВидДеят = "09";
 
-            DataTable dtOrg = new DataTable();
-            dtOrg = DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
+            DataTable dtOrg = DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
 
             mainNode.Документ.Организация.Реквизиты = new format4320_F15.ФайлДокументОрганизацияРеквизиты();
             mainNode.Документ.Организация.Реквизиты.Наим = dtOrg.Rows[0][0].ToString();
@@ -595,8 +584,7 @@ namespace Declarant_Alko.modalDialogs
 
             DecF15TableAdapter decF15 = new DecF15TableAdapter();
             baseDataSet1.DecF15DataTable decF15Tab = new baseDataSet1.DecF15DataTable();
-            DataTable subOrgTab = new DataTable();
-            subOrgTab = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
+            DataTable subOrgTab = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", System.Data.CommandType.Text).Copy();
             int subordrows = subOrgTab.Rows.Count;
             mainNode.Документ.Сведения = new List<format4320_F15.ФайлДокументСведения>();
             // Branch rows and sub-organisation rows are paired by the same index i, so their order

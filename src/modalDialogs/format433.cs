@@ -21,8 +21,7 @@ namespace Declarant_Alko.modalDialogs
         /// </summary>
         public static void Dec_F16(string decid, string path, string dtp1, string verFormDecl)
         {
-            DataTable dtSett = new DataTable();
-            dtSett = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+            DataTable dtSett = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
            
             // The file name segment comes from column 2 of the form row, which is also written as
             // the reporting year. Trim and the first character are dropped, so "2015" becomes
@@ -47,10 +46,9 @@ namespace Declarant_Alko.modalDialogs
             //файл Формы отчетности
             file.ФормаОтч = new format4330_F16.ФайлФормаОтч();
             {
-                DataTable FormOTCH = new DataTable();
                 // This runs the same query as dtSett. The rows read here and in the file name step
                 // both come from this form row.
-                FormOTCH = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                DataTable FormOTCH = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 file.ФормаОтч.НомФорм = "16";
                 file.ФормаОтч.ГодПериодОтч = FormOTCH.Rows[0][2].ToString();
                 // Column 0 is the period mark. int.Parse throws on an empty or non-numeric value,
@@ -92,8 +90,7 @@ namespace Declarant_Alko.modalDialogs
             file.Документ = new format4330_F16.ФайлДокумент();
             file.Документ.Организация = new format4330_F16.ФайлДокументОрганизация();
             {
-                DataTable DTrug2 = new DataTable();
-                DTrug2 = DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                DataTable DTrug2 = DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 file.Документ.Организация.Реквизиты = new format4330_F16.ФайлДокументОрганизацияРеквизиты();
                 file.Документ.Организация.Реквизиты.Наим = DTrug2.Rows[0][0].ToString();
                 file.Документ.Организация.Реквизиты.ТелОрг = DTrug2.Rows[0][3].ToString();
@@ -152,8 +149,7 @@ namespace Declarant_Alko.modalDialogs
                 file.Документ.Организация.ОтветЛицо.Главбух.Фамилия = DTrug2.Rows[0][18].ToString();
 
                 //вывод обособленных подразделений         
-                {DataTable dtFilial = new DataTable();
-                 dtFilial = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                {                 DataTable dtFilial = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 // One output block is made per separate subdivision. With zero subdivisions the
                 // array is empty and the file still gets written.
                 int cnt = dtFilial.Rows.Count;
@@ -280,8 +276,7 @@ namespace Declarant_Alko.modalDialogs
         /// </summary>
         public static void Dec_F17(string decid, string path, string dtp1, string verFormDecl)
         {
-            DataTable dtSett = new DataTable();
-            dtSett = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+            DataTable dtSett = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
 
             // This is the same file name segment as form 16: "2015" gives "015", and an empty
             // column throws.
@@ -301,8 +296,7 @@ namespace Declarant_Alko.modalDialogs
             //файл Формы отчетности
             file.ФормаОтч = new format4330_F17.ФайлФормаОтч();
             {
-                DataTable FormOTCH = new DataTable();
-                FormOTCH = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                DataTable FormOTCH = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 file.ФормаОтч.НомФорм = "17";
                 file.ФормаОтч.ГодПериодОтч = FormOTCH.Rows[0][2].ToString();
                 // The period mark follows the form 16 rule: 3, 6 or 9 map to their items, and
@@ -342,8 +336,7 @@ namespace Declarant_Alko.modalDialogs
             file.Документ = new format4330_F17.ФайлДокумент();
             file.Документ.Организация = new format4330_F17.ФайлДокументОрганизация();
             {
-                DataTable DTrug2 = new DataTable();
-                DTrug2 = DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                DataTable DTrug2 = DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 file.Документ.Организация.Реквизиты = new format4330_F17.ФайлДокументОрганизацияРеквизиты();
                 file.Документ.Организация.Реквизиты.Наим = DTrug2.Rows[0][0].ToString();
                 file.Документ.Организация.Реквизиты.ТелОрг = DTrug2.Rows[0][3].ToString();
@@ -397,8 +390,7 @@ namespace Declarant_Alko.modalDialogs
 
                 //вывод обособленных подразделений         
                 {
-                    DataTable dtFilial = new DataTable();
-                    dtFilial = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                    DataTable dtFilial = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                     int cnt = dtFilial.Rows.Count;
 
                     {
@@ -516,8 +508,7 @@ namespace Declarant_Alko.modalDialogs
         /// </summary>
         public static void Dec_F18(string decid, string path, string dtp1, string verFormDecl)
         {
-            DataTable dtSett = new DataTable();
-            dtSett = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+            DataTable dtSett = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
 
             // This is the same segment rule as the other forms: Trim, then drop the first
             // character.
@@ -537,8 +528,7 @@ namespace Declarant_Alko.modalDialogs
             //файл Формы отчетности
             file.ФормаОтч = new format4330_F18.ФайлФормаОтч();
             {
-                DataTable FormOTCH = new DataTable();
-                FormOTCH = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                DataTable FormOTCH = DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 file.ФормаОтч.НомФорм = "18";
                 file.ФормаОтч.ГодПериодОтч = FormOTCH.Rows[0][2].ToString();
                 // The period mark is 3, 6 or 9. Any other number becomes Item0, and non-numeric
@@ -578,8 +568,7 @@ namespace Declarant_Alko.modalDialogs
             file.Документ = new format4330_F18.ФайлДокумент();
             file.Документ.Организация = new format4330_F18.ФайлДокументОрганизация();
           
-                DataTable DTrug2 = new DataTable();
-                DTrug2 = DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                DataTable DTrug2 = DBW.DBExecDataTable(StoredProcedures.DecExp.org(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 file.Документ.Организация.Реквизиты = new format4330_F18.ФайлДокументОрганизацияРеквизиты();
                 file.Документ.Организация.Реквизиты.Наим = DTrug2.Rows[0][0].ToString();
                 file.Документ.Организация.Реквизиты.ТелОрг = DTrug2.Rows[0][3].ToString();
@@ -633,8 +622,7 @@ namespace Declarant_Alko.modalDialogs
 
                 //вывод обособленных подразделений         
                  
-                    DataTable dtFilial = new DataTable();
-                    dtFilial = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                    DataTable dtFilial = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                     int cnt = dtFilial.Rows.Count;
 
                     baseDataSet1TableAdapters.DecF18TableAdapter f16TableAdapter = new baseDataSet1TableAdapters.DecF18TableAdapter();
