@@ -12,22 +12,19 @@ namespace Declarant_Alko
 			[DebuggerNonUserCode()]
 			public wrk_adressesRow Newwrk_adressesRow()
 			{
-				wrk_adressesRow result = (wrk_adressesRow)NewRow();
-				return result;
+				return (wrk_adressesRow)NewRow();
 			}
 
 			[DebuggerNonUserCode()]
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
 			{
-				DataRow result = new wrk_adressesRow(builder);
-				return result;
+				return new wrk_adressesRow(builder);
 			}
 
 			[DebuggerNonUserCode()]
 			protected override Type GetRowType()
 			{
-				Type result = typeof(wrk_adressesRow);
-				return result;
+				return typeof(wrk_adressesRow);
 			}
 
 			[DebuggerNonUserCode()]

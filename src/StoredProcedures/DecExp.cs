@@ -274,9 +274,8 @@ namespace Declarant_Alko.StoredProcedures
 
         public static string proizvBB(string vid, string suborg, string hid)
         {
-            string s0 = "SELECT   ProdId,idPost, idLic , P213, P214, P215, P216,P106, P107, P108, P109, P110, P111, P112, P113, P114, P115, P116, P117, P118, P119, P120, TTYPE " +
+            return "SELECT   ProdId,idPost, idLic , P213, P214, P215, P216,P106, P107, P108, P109, P110, P111, P112, P113, P114, P115, P116, P117, P118, P119, P120, TTYPE " +
                              "\n                            FROM DecF11 WHERE (vidCode = '" + Literal(vid) + "') and (idOrg = " + suborg + ") and Hid = " + hid + "    order by prodId, TTYPE desc , idpost, idLic";
-            return s0;
         }
 
         public static string postavVid(string table, string vid, string prod, string suborg, string hid)
@@ -355,9 +354,8 @@ namespace Declarant_Alko.StoredProcedures
 
         public static string dvizh(string table, string vid, string prod, string suborg, string hid)
         {
-            string s0 = "SELECT  P106, P107, P108, P109, P110, P111, P112, P113, P114, P115, P116, P117, P118, P119, P120, case when P121 is null then 0 else P121 end as P121 " +
+            return "SELECT  P106, P107, P108, P109, P110, P111, P112, P113, P114, P115, P116, P117, P118, P119, P120, case when P121 is null then 0 else P121 end as P121 " +
                              "\n                         FROM " + table + " WHERE        (vidCode = '" + Literal(vid) + "') AND TTYPE = 1 and (ProdId = " + prod + ") and (idOrg = " + suborg + ") and Hid = "+hid;
-            return s0;
         }
 
         public static string F1Proizv(string suborg, string hid)
@@ -386,20 +384,18 @@ namespace Declarant_Alko.StoredProcedures
 
         public static string F3Isp(string suborg, string hid)
         {
-            string s0 = "SELECT        vidCode, P3, P4, P5, P6, P7, P12, P13, P14, P15, P16, P17, id,  case when P18 is null then 0 else P18 end as P18" +
+            return "SELECT        vidCode, P3, P4, P5, P6, P7, P12, P13, P14, P15, P16, P17, id,  case when P18 is null then 0 else P18 end as P18" +
                              "\nFROM            DecF3" +
                              "\nWHERE        (Hid = " + hid + ") AND (idOrg = " + suborg + ") AND TTYPE = 1";
-            return s0;
         }
 
         public static string F5obor(string suborg, string hid, string vidcode)
         {
-            string s0 = " SELECT        wrk_Contragents.OrgName, wrk_Contragents.INN, wrk_Contragents.KPP, DecF5.P6, DecF5.P7, DecF5.P8, DecF5.P9, DecF5.P10, DecF5.P11, DecF5.P12, DecF5.P13, " +
+            return " SELECT        wrk_Contragents.OrgName, wrk_Contragents.INN, wrk_Contragents.KPP, DecF5.P6, DecF5.P7, DecF5.P8, DecF5.P9, DecF5.P10, DecF5.P11, DecF5.P12, DecF5.P13, " +
 " \n                         DecF5.P14, DecF5.P15, DecF5.P16, DecF5.P17, DecF5.P18, DecF5.P19, DecF5.P20, DecF5.P21, DecF5.P22, DecF5.P23,wrk_Contragents.CCode, wrk_Contragents.varnumber,wrk_Contragents.OrgType, wrk_Contragents.fl_surname +' '+ wrk_Contragents.fl_name +' '+ wrk_Contragents.fl_secname as [FIO] , case when DecF5.P24 is null then 0 else DecF5.P24 end as P24" +
 "\n                                        FROM            DecF5 INNER JOIN" +
         "\n                                                                 wrk_Contragents ON DecF5.ProdId = wrk_Contragents.id" +
 "\n                                        WHERE        (DecF5.Hid = " + hid + ") AND (DecF5.idOrg = " + suborg + ") AND (DecF5.vidCode = '" + Literal(vidcode) + "')";
-            return s0;
         }
 
         public static string F1Syre(string parid)
@@ -433,11 +429,10 @@ namespace Declarant_Alko.StoredProcedures
 
         public static string tsttypes(string suborg, string hid)
         {
-            string s0 = "SELECT   distinct  ref_type_traffic.vid, ref_type_traffic.id" +
+            return "SELECT   distinct  ref_type_traffic.vid, ref_type_traffic.id" +
 "\nFROM            DecF8 INNER JOIN" +
                          "\n ref_type_traffic ON DecF8.vidTraffic = ref_type_traffic.id" +
 "\nWHERE        (DecF8.idOrg = " + suborg + ") AND (DecF8.Hid = " + hid + ")";
-            return s0;
         }
 
         public static string tssprod(string suborg, string hid, string vidts)
@@ -458,12 +453,11 @@ namespace Declarant_Alko.StoredProcedures
 
         public static string transpq(string suborg, string hid, string vidts, string vidpr, string carid, string licid)
         {
-            string s0 = "SELECT      distinct  temp_ts.id"+
+            return "SELECT      distinct  temp_ts.id"+
 "\nFROM            DecF8 INNER JOIN"+
                          "\n temp_ts ON DecF8.p5 = temp_ts.Ttype AND DecF8.p6 = temp_ts.Tload AND DecF8.p7 = temp_ts.Tnum"+ 
 "\nWHERE        (DecF8.idOrg = " + suborg + ") AND (DecF8.Hid = " + hid + ") AND (DecF8.vidTraffic = " + vidts + ") AND" +
                          "\n (DecF8.vidProduce = " + vidpr + ") AND (DecF8.idCarrier = " + carid + ") AND (DecF8.IdLic = " + licid + ")";
-            return s0;
         }
 
         public static string svedtnq(string suborg, string hid, string vidts, string vidpr, string carid, string licid,string vehid)
@@ -477,19 +471,18 @@ namespace Declarant_Alko.StoredProcedures
 
         public static string svedttnq(string suborg, string hid, string vidts, string vidpr, string carid, string licid, string vehid,string dtn, string numtn, string masstn)
         {
-            string s0 = "SELECT        DecF8.p11, DecF8.p12, DecF8.p16, temp_contr8.id, DecF8.p17"+
+            return "SELECT        DecF8.p11, DecF8.p12, DecF8.p16, temp_contr8.id, DecF8.p17"+
 "\nFROM            DecF8 INNER JOIN"+
                          "\n temp_ts ON DecF8.p5 = temp_ts.Ttype AND DecF8.p6 = temp_ts.Tload AND DecF8.p7 = temp_ts.Tnum INNER JOIN"+
                          "\n temp_contr8 ON DecF8.p13 = temp_contr8.oname AND DecF8.p14 = temp_contr8.inn AND DecF8.p15 = temp_contr8.kpp"+
 "\nWHERE (DecF8.idOrg = " + suborg + ") AND (DecF8.Hid = " + hid + ") AND (DecF8.vidTraffic = " + vidts + ") AND (DecF8.vidProduce = " + vidpr + ") AND"+
                          "\n (DecF8.idCarrier = " + carid + ") AND (DecF8.IdLic = " + licid + ") AND (temp_ts.id = " + vehid + ") AND (DecF8.p8 = N'" + (dtn ?? "").Replace("'", "''") + "') AND (DecF8.p9 = '" + (numtn ?? "").Replace("'", "''") + "') AND"+
                          "\n  (DecF8.p10 = CONVERT(numeric(9,5),N'"+Literal(masstn.Replace(',','.'))+"'))";
-            return s0;
         }
 
         public static string postav_c9(string value)
         {
-            string s0 = "SELECT        id, " +
+            return "SELECT        id, " +
                       "\n                         CASE WHEN wrk_Contragents.OrgType = 2 THEN wrk_Contragents.fl_surname + ',' + wrk_Contragents.fl_name + ',' + wrk_Contragents.fl_secname ELSE wrk_Contragents.OrgName" +
                       "\n                          END AS srname, CASE WHEN wrk_Contragents.OrgType = 3 THEN 'False' ELSE 'True' END AS rezident, NULL AS Expr1, NULL AS Expr4, NULL AS Expr5, NULL " +
                       "\n                         AS Expr6, NULL AS Expr7, CCode, [Index], RCode, Area, City, Place, Street, Building, Korp, Flat, " +
@@ -499,24 +492,21 @@ namespace Declarant_Alko.StoredProcedures
                       "\n                             (SELECT        idContrOtpr" +
                       "\n                               FROM            DecF9" +
                       "\n                               WHERE        (Hid = '" + Literal(value) + "') UNION SELECT        idContrPol FROM            DecF9 AS DecF9_1 WHERE        (Hid = '" + Literal(value) + "')))";
-            return s0;
         }
 
         public static string tsttypes9(string suborg, string hid)  
         {
-            string s0 = "SELECT   distinct  ref_type_traffic.vid, ref_type_traffic.id" +
+            return "SELECT   distinct  ref_type_traffic.vid, ref_type_traffic.id" +
                         "\nFROM            DecF9 INNER JOIN" +
                                      "\n ref_type_traffic ON DecF9.vidTraffic = ref_type_traffic.id" +
                         "\nWHERE        (DecF9.idOrg = " + suborg + ") AND (DecF9.Hid = " + hid + ")";
-            return s0;
         }
 
         public static string tssprod9(string suborg, string hid, string vidts)
         {
-            string s0 = "SELECT   distinct     vidCode" +
+            return "SELECT   distinct     vidCode" +
                         "\nFROM            DecF9" +
 "\nWHERE        (idOrg = " + suborg + ") AND (Hid = " + hid + ") AND (vidTraffic = " + vidts + ")";
-            return s0;
         }
 
         public static string svedpresq9(string suborg, string hid, string vidts, string vidpr)
@@ -528,11 +518,10 @@ namespace Declarant_Alko.StoredProcedures
 
         public static string transpq9(string suborg, string hid, string vidts, string vidpr, string carid)
         {
-            string s0 = "SELECT      distinct  temp_ts.id" +
+            return "SELECT      distinct  temp_ts.id" +
 "\nFROM            DecF9 INNER JOIN" +
                          "\n temp_ts ON DecF9.p6 = temp_ts.Ttype AND DecF9.p7 = temp_ts.Tload AND DecF9.p8 = temp_ts.Tnum" +
 "\nWHERE        (DecF9.idOrg = " + suborg + ") AND (DecF9.Hid = " + hid + ") AND (DecF9.vidTraffic = " + vidts + ") AND (DecF9.vidCode = '" + Literal(vidpr) + "') AND (DecF9.idContrOtpr = " + carid + ")";
-            return s0;
         } 
 
         public static string svedtnq9(string suborg, string hid, string vidts, string vidpr, string carid, string vehid)
@@ -546,12 +535,11 @@ namespace Declarant_Alko.StoredProcedures
 
         public static string svedttnq9(string suborg, string hid, string vidts, string vidpr, string carid, string vehid,string polid)
         {
-            string s0 = "SELECT distinct DecF9.p9,DecF9.p10,DecF9.p11" +
+            return "SELECT distinct DecF9.p9,DecF9.p10,DecF9.p11" +
 "\nFROM            DecF9 INNER JOIN" +
                           "\n temp_ts ON DecF9.p6 = temp_ts.Ttype AND DecF9.p7 = temp_ts.Tload AND DecF9.p8 = temp_ts.Tnum" +
 "\nWHERE        (DecF9.idOrg = " + suborg + ") AND (DecF9.Hid = " + hid + ") AND (DecF9.vidTraffic = " + vidts + ") AND (DecF9.vidCode = '" + Literal(vidpr) + "') AND (DecF9.idContrOtpr = " + carid + ")" +
 "  AND (temp_ts.id = " + vehid + ") AND (DecF9.idContrPol = "+polid+")";
-            return s0;
         } 
  
 

@@ -393,8 +393,7 @@ namespace Utils
         public static string FormateData(DateTime par)
         {
             // Keeps only the year and a two-digit month.
-            string returnValue = par.ToString("yyyy-MM");
-            return returnValue;
+            return par.ToString("yyyy-MM");
         }
 
         public static string RoundParam(string par, string count)
