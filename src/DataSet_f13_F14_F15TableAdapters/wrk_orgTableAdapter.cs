@@ -81,7 +81,7 @@ namespace Declarant_Alko.DataSet_f13_F14_F15TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillDecF13(DataSet_f13_F14_F15.wrk_orgDataTable dataTable, int IdDecHeader) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(IdDecHeader));
+            this.Adapter.SelectCommand.Parameters[0].Value = IdDecHeader;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -93,7 +93,7 @@ namespace Declarant_Alko.DataSet_f13_F14_F15TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillDec14(DataSet_f13_F14_F15.wrk_orgDataTable dataTable, int IdDecHeader) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(IdDecHeader));
+            this.Adapter.SelectCommand.Parameters[0].Value = IdDecHeader;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -105,7 +105,7 @@ namespace Declarant_Alko.DataSet_f13_F14_F15TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(DataSet_f13_F14_F15.wrk_orgDataTable dataTable, int IdDecHeader) {
             this.Adapter.SelectCommand = this.CommandCollection[2];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(IdDecHeader));
+            this.Adapter.SelectCommand.Parameters[0].Value = IdDecHeader;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -31,7 +31,7 @@ namespace Declarant_Alko.Functions
                 Button btn = new Button();
                 btn.BackgroundImage = Declarant_Alko.Properties.Resources.Button;
                 btn.BackgroundImageLayout = ImageLayout.Stretch;
-                btn.Font = new Font("Times New Roman", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold))), System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+                btn.Font = new Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 204);
                 btn.ForeColor = System.Drawing.Color.White;
                 // The id is put after a '$' so btn_Click can get it back with Split('$')[1]. An id
                 // that itself contains '$' would come back cut short at that sign.

@@ -243,19 +243,19 @@ namespace Utils
             // 10^6, fits in int.
             if (inPar < outPar)//Если входящее меньше требуемого целевого значения,делим значение
             {
-                for (int x = 0; x < (int)(outPar - inPar); x++)
+                for (int x = 0; x < outPar - inPar; x++)
                     localValue *= 10;//делители 
 
-                resultValue = par / (decimal)localValue;
+                resultValue = par / localValue;
             }
             else if (inPar > outPar)//Если входящее больше требуемого целевого значения,умнажаем значение
             {
                 // Going to a smaller unit multiplies instead: 2.5 in ThousandRubles becomes 2500
                 // in Ruble.
-                for (int x = 0; x < (int)(inPar - outPar); x++)
+                for (int x = 0; x < inPar - outPar; x++)
                     localValue *= 10;//умножители 
 
-                resultValue = par * (decimal)localValue;
+                resultValue = par * localValue;
             }
             else// Если значения равны, присваиваем как есть
                 return par;
@@ -272,14 +272,14 @@ namespace Utils
 
             if (inPar < outPar)//Если входящее меньше требуемого целевого значения,делим значение
             {
-                for (int x = 0; x < (int)(outPar - inPar); x++)
+                for (int x = 0; x < outPar - inPar; x++)
                     resultValue /= 10;//делители 
             }
             else if (inPar > outPar)//Если входящее больше требуемого целевого значения,умнажаем значение
             {
                 // Factor for converting to a smaller unit: ThousandRubles to Ruble gives 1000.
                 // Equal units keep 1.
-                for (int x = 0; x < (int)(inPar - outPar); x++)
+                for (int x = 0; x < inPar - outPar; x++)
                     resultValue *= 10;//умножители 
             }
 

@@ -601,12 +601,12 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(baseDataSet1.DecF2DataTable dataTable, int Hid, string idOrg) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Hid));
+            this.Adapter.SelectCommand.Parameters[0].Value = Hid;
             if ((idOrg == null)) {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(idOrg));
+                this.Adapter.SelectCommand.Parameters[1].Value = idOrg;
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -753,12 +753,12 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(baseDataSet1.DecF5DataTable dataTable, int Hid, string idOrg) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Hid));
+            this.Adapter.SelectCommand.Parameters[0].Value = Hid;
             if ((idOrg == null)) {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(idOrg));
+                this.Adapter.SelectCommand.Parameters[1].Value = idOrg;
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -883,12 +883,12 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(baseDataSet1.DecF9DataTable dataTable, int Hid, string idOrg) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(Hid));
+            this.Adapter.SelectCommand.Parameters[0].Value = Hid;
             if ((idOrg == null)) {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(idOrg));
+                this.Adapter.SelectCommand.Parameters[1].Value = idOrg;
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -1037,8 +1037,8 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillBy(baseDataSet1.DecF16DataTable dataTable, int IdDecHeader, int idOrg) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(IdDecHeader));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(idOrg));
+            this.Adapter.SelectCommand.Parameters[0].Value = IdDecHeader;
+            this.Adapter.SelectCommand.Parameters[1].Value = idOrg;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -72,8 +72,8 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillByIdDecHeader(baseDataSet1.DecF13DataTable dataTable, int IdDecHeader, int idOrg) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(IdDecHeader));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(idOrg));
+            this.Adapter.SelectCommand.Parameters[0].Value = IdDecHeader;
+            this.Adapter.SelectCommand.Parameters[1].Value = idOrg;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -153,8 +153,8 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillByIdDecHeader(baseDataSet1.DecF14DataTable dataTable, int IdDecHeader, int idOrg) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(IdDecHeader));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(idOrg));
+            this.Adapter.SelectCommand.Parameters[0].Value = IdDecHeader;
+            this.Adapter.SelectCommand.Parameters[1].Value = idOrg;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -234,8 +234,8 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillByIdDecHeader(baseDataSet1.DecF15DataTable dataTable, int IdDecHeader, int idOrg) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(IdDecHeader));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(idOrg));
+            this.Adapter.SelectCommand.Parameters[0].Value = IdDecHeader;
+            this.Adapter.SelectCommand.Parameters[1].Value = idOrg;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -319,7 +319,7 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillHeder(baseDataSet1.DecF13RecipientDataTable dataTable, int idDecF13) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(idDecF13));
+            this.Adapter.SelectCommand.Parameters[0].Value = idDecF13;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -331,7 +331,7 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillRecipient(baseDataSet1.DecF13RecipientDataTable dataTable, int IdDecHeader) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(IdDecHeader));
+            this.Adapter.SelectCommand.Parameters[0].Value = IdDecHeader;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -410,7 +410,7 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillHeder(baseDataSet1.DecF14ViewProdDataTable dataTable, int idDecF14) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(idDecF14));
+            this.Adapter.SelectCommand.Parameters[0].Value = idDecF14;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -489,7 +489,7 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillHeder(baseDataSet1.DecF15ViewProgDataTable dataTable, int idDecF15) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(idDecF15));
+            this.Adapter.SelectCommand.Parameters[0].Value = idDecF15;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -573,7 +573,7 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillHeder(baseDataSet1.DecF15VendorDataTable dataTable, int idDecF15) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(idDecF15));
+            this.Adapter.SelectCommand.Parameters[0].Value = idDecF15;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -585,7 +585,7 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillVendor(baseDataSet1.DecF15VendorDataTable dataTable, int IdDecHeader) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(IdDecHeader));
+            this.Adapter.SelectCommand.Parameters[0].Value = IdDecHeader;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -665,8 +665,8 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillBy(baseDataSet1.DecF17DataTable dataTable, int IdDecHeader, int idOrg) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(IdDecHeader));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(idOrg));
+            this.Adapter.SelectCommand.Parameters[0].Value = IdDecHeader;
+            this.Adapter.SelectCommand.Parameters[1].Value = idOrg;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -746,8 +746,8 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillBy(baseDataSet1.DecF18DataTable dataTable, int IdDecHeader, int idOrg) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(IdDecHeader));
-            this.Adapter.SelectCommand.Parameters[1].Value = ((int)(idOrg));
+            this.Adapter.SelectCommand.Parameters[0].Value = IdDecHeader;
+            this.Adapter.SelectCommand.Parameters[1].Value = idOrg;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -826,7 +826,7 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillBy(baseDataSet1.DecF18RecipientDataTable dataTable, int idDecF18) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(idDecF18));
+            this.Adapter.SelectCommand.Parameters[0].Value = idDecF18;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -905,7 +905,7 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillBy(baseDataSet1.DecF18SupplyDataTable dataTable, int idDecF18Recipient) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(idDecF18Recipient));
+            this.Adapter.SelectCommand.Parameters[0].Value = idDecF18Recipient;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -984,7 +984,7 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillBy(baseDataSet1.DecF18ReturnDataTable dataTable, int idDecF18Recipient) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(idDecF18Recipient));
+            this.Adapter.SelectCommand.Parameters[0].Value = idDecF18Recipient;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1063,7 +1063,7 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillBy(baseDataSet1.wrk_ContragentsDataTable dataTable, int id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(id));
+            this.Adapter.SelectCommand.Parameters[0].Value = id;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -1142,7 +1142,7 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
         public virtual int FillBy(baseDataSet1.wrk_contr_licensesDataTable dataTable, int id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(id));
+            this.Adapter.SelectCommand.Parameters[0].Value = id;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -71,7 +71,7 @@ namespace Declarant_Alko.baseDataSet1TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(baseDataSet1.wrk_orgDataTable dataTable, int id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            this.Adapter.SelectCommand.Parameters[0].Value = ((int)(id));
+            this.Adapter.SelectCommand.Parameters[0].Value = id;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
