@@ -782,7 +782,7 @@ namespace Declarant_Alko.modalDialogs
             this.dgv_DecF16.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_DecF16.Size = new System.Drawing.Size(967, 376);
             this.dgv_DecF16.TabIndex = 27;
-            this.dgv_DecF16.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_DecF1_RowEnter);
+            this.dgv_DecF16.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_DecF16_RowEnter);
             // 
             // idColumn
             // 
@@ -1030,7 +1030,7 @@ namespace Declarant_Alko.modalDialogs
             this.Name = "DecF16";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Декларации об объеме производства и оборота фармацевтической субстанции спирта этилового (этанола) [Д16]";
-            this.Load += new System.EventHandler(this.DecF1_Load);
+            this.Load += new System.EventHandler(this.DecF16_Load);
             ((System.ComponentModel.ISupportInitialize)(this.baseDataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.refalckindsBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.wrkorgcomboBindingSource)).EndInit();

@@ -19,7 +19,7 @@ namespace Declarant_Alko.modalDialogs
             hid = _hid;
         }
 
-        private void DecF1_Load(object sender, EventArgs e)
+        private void DecF16_Load(object sender, EventArgs e)
         {
             wrk_org_comboTableAdapter.Fill(this.baseDataSet1.wrk_org_combo);
             comboBox1.Refresh();
@@ -255,7 +255,7 @@ namespace Declarant_Alko.modalDialogs
         /// Copies the row being entered into the input boxes so it can be edited. The boxes use the
         /// lower-case names p4..p24 and the columns the upper-case P4Column..P24Column.
         /// </summary>
-        private void dgv_DecF1_RowEnter(object sender, DataGridViewCellEventArgs e)
+        private void dgv_DecF16_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
             // RowEnter can fire while a reload is still rebuilding the grid and no row is selected
             // yet, so the boxes are only filled when a row is selected.
