@@ -149,7 +149,7 @@ namespace Declarant_Alko.modalDialogs
                 file.Документ.Организация.ОтветЛицо.Главбух.Фамилия = DTrug2.Rows[0][18].ToString();
 
                 //вывод обособленных подразделений         
-                {                 DataTable dtFilial = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
+                {DataTable dtFilial = DBW.DBExecDataTable(StoredProcedures.DecExp.suborgs(), new SqlCeParameter[] { }, "base", CommandType.Text).Copy();
                 // One output block is made per separate subdivision. With zero subdivisions the
                 // array is empty and the file still gets written.
                 int cnt = dtFilial.Rows.Count;
