@@ -280,10 +280,11 @@ namespace System.Data.SqlServerCe
     }
 
     // The SQL Server constructs of the program's SQL, in SQLite's words. Quoted text is left as it is.
+    // The patterns are anchored (\G), so that each position tries only a match that starts there.
     internal static class SqlRewriter
     {
-        private static readonly Regex Top = new Regex(@"\bSELECT(\s+)TOP\s*\(?\s*(\d+)\s*\)?", RegexOptions.IgnoreCase);
-        private static readonly Regex Convert = new Regex(@"\bCONVERT\s*\(\s*numeric\s*\(\s*\d+\s*,\s*\d+\s*\)\s*,", RegexOptions.IgnoreCase);
+        private static readonly Regex Top = new Regex(@"\G\bSELECT(\s+)TOP\s*\(?\s*(\d+)\s*\)?", RegexOptions.IgnoreCase);
+        private static readonly Regex Convert = new Regex(@"\G\bCONVERT\s*\(\s*numeric\s*\(\s*\d+\s*,\s*\d+\s*\)\s*,", RegexOptions.IgnoreCase);
 
         public static string Rewrite(string sql)
         {
@@ -318,7 +319,7 @@ namespace System.Data.SqlServerCe
                     continue;
                 }
                 Match m = Top.Match(sql, i);
-                if (m.Success && m.Index == i && (i == 0 || !IsWord(sql[i - 1])))
+                if (m.Success && (i == 0 || !IsWord(sql[i - 1])))
                 {
                     sb.Append("SELECT" + m.Groups[1].Value);
                     limit = m.Groups[2].Value;
@@ -326,7 +327,7 @@ namespace System.Data.SqlServerCe
                     continue;
                 }
                 m = Convert.Match(sql, i);
-                if (m.Success && m.Index == i && (i == 0 || !IsWord(sql[i - 1])))
+                if (m.Success && (i == 0 || !IsWord(sql[i - 1])))
                 {
                     int close = Closing(sql, i + m.Length);
                     sb.Append("CAST(" + Rewrite(sql.Substring(i + m.Length, close - i - m.Length).Trim()) + " AS NUMERIC)");
