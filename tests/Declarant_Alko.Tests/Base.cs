@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Text;
 using System.Windows.Forms;
 using Declarant_Alko;
 using Declarant_Alko.modalDialogs;
@@ -151,6 +152,20 @@ namespace Declarant_Alko.Tests
             }
             Assert.True(clicked);
             return Boxes.Skip(before).ToList();
+        }
+
+        /// <summary>
+        /// The one file that the export wrote, in windows-1251 with its XML declaration; the file
+        /// is deleted, so that the next export's is again the only one.
+        /// </summary>
+        protected string TakeExported(out string fileName)
+        {
+            string file = Directory.GetFiles(ExportDir).Single();
+            fileName = Path.GetFileName(file);
+            string text = File.ReadAllText(file, Encoding.GetEncoding("windows-1251"));
+            File.Delete(file);
+            Assert.StartsWith("<?xml version=\"1.0\" encoding=\"windows-1251\"?>", text);
+            return text;
         }
 
         protected static void Sql(string sql)

@@ -1,6 +1,4 @@
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
@@ -37,10 +35,7 @@ namespace Declarant_Alko.Tests
         private XDocument Run(int decid, string format)
         {
             Assert.Equal(new[] { "Выгрузка завершена" }, Export(format, decid.ToString()));
-            string file = Directory.GetFiles(ExportDir).Single();
-            string text = File.ReadAllText(file, Encoding.GetEncoding("windows-1251"));
-            File.Delete(file);
-            Assert.StartsWith("<?xml version=\"1.0\" encoding=\"windows-1251\"?>", text);
+            string text = TakeExported(out _);
             Assert.DoesNotContain("xmlns", text);
             var doc = XDocument.Parse(text);
             Assert.Equal("15.04.2024", (string)doc.Root.Attribute("ДатаДок"));

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Xml.Linq;
 using Xunit;
 
@@ -35,11 +34,10 @@ namespace Declarant_Alko.Tests
 
         private XElement Written(string prefix)
         {
-            string file = Directory.GetFiles(ExportDir).Single();
-            Assert.StartsWith(prefix + "_7701234567_034_", Path.GetFileName(file).ToUpper());
-            byte[] bytes = File.ReadAllBytes(file);
-            Assert.StartsWith("<?xml version=\"1.0\" encoding=\"windows-1251\"?>", Encoding.ASCII.GetString(bytes));
-            return XDocument.Parse(Encoding.GetEncoding("windows-1251").GetString(bytes)).Root;
+            string name;
+            XElement root = XDocument.Parse(TakeExported(out name)).Root;
+            Assert.StartsWith(prefix + "_7701234567_034_", name.ToUpper());
+            return root;
         }
 
         private static string A(XElement e, string name)
@@ -85,12 +83,10 @@ namespace Declarant_Alko.Tests
             foreach (string n in forms.Split(','))
             {
                 Assert.Equal(new[] { "Выгрузка завершена" }, Export(format, n));
-                string file = Directory.GetFiles(ExportDir).Single();
-                XElement root = XDocument.Parse(Encoding.GetEncoding("windows-1251").GetString(File.ReadAllBytes(file))).Root;
+                XElement root = XDocument.Parse(TakeExported(out _)).Root;
                 Assert.Equal(format, A(root, "ВерсФорм"));
                 Assert.Equal(n, int.Parse(new string(A(root.Element("ФормаОтч"), "НомФорм").TakeWhile(char.IsDigit).ToArray())).ToString());
                 Assert.Contains(root.Element("Документ").Elements().Skip(1).Descendants(), e => e.Attributes().Any(a => a.Value == "1.5"));
-                File.Delete(file);
             }
         }
 
