@@ -266,9 +266,9 @@ namespace Utils
         /// <summary>
         /// Получения коэффициента ЕИ
         /// </summary>
-        public static int ToDecimalCIKoef(ManeyCI inPar, ManeyCI outPar)
+        public static decimal ToDecimalCIKoef(ManeyCI inPar, ManeyCI outPar)
         {
-            int resultValue = 1;
+            decimal resultValue = 1;
 
             if (inPar < outPar)//Если входящее меньше требуемого целевого значения,делим значение
             {

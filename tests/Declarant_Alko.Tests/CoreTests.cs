@@ -39,6 +39,7 @@ namespace Declarant_Alko.Tests
             Assert.Equal(2.5m, C.ToDecimalCI(2500m, C.ManeyCI.Ruble, C.ManeyCI.ThousandRubles));
             Assert.Equal(2500m, C.ToDecimalCI(2.5m, C.ManeyCI.ThousandRubles, C.ManeyCI.Ruble));
             Assert.Null(C.ToDecimalCI(null, C.ManeyCI.Ruble, C.ManeyCI.Ruble));
+            Assert.Equal(0.001m, C.ToDecimalCIKoef(C.ManeyCI.Ruble, C.ManeyCI.ThousandRubles));
             Assert.Equal(1.5m, C.ToDecimalDef("1,5", -1));
             Assert.Equal(-1m, C.ToDecimalDef("abc", -1));
             Assert.Equal("1,23", C.RemoveVal(1.23456, 2));
