@@ -27,8 +27,8 @@ namespace Declarant_Alko.modalDialogs
             InterfaceMods.BoundLists.Sync(this);
 
             // The subdivision combo must be filled first, because its SelectedValue picks which
-            // rows load. With no subdivisions SelectedValue is null and ToString throws here.
-            this.decF16TableAdapter.FillBy(this.baseDataSet1.DecF16, Convert.ToInt32(hid), Convert.ToInt32(comboBox1.SelectedValue.ToString())); dgv_DecF16.Refresh();
+            // rows load. With no subdivisions SelectedValue is null and no rows load.
+            this.decF16TableAdapter.FillBy(this.baseDataSet1.DecF16, Convert.ToInt32(hid), Convert.ToInt32(comboBox1.SelectedValue)); dgv_DecF16.Refresh();
         }
 
         /// <summary>

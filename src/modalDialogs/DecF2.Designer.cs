@@ -1062,7 +1062,7 @@ namespace Declarant_Alko.modalDialogs
             this.comboBox1.Refresh();
             this.ref_alckindsTableAdapter.Fill(this.baseDataSet1.ref_alckinds);
             InterfaceMods.BoundLists.Sync(this);
-            this.decF2TableAdapter.Fill(this.baseDataSet1.DecF2, Convert.ToInt32(hid), this.comboBox1.SelectedValue.ToString());
+            this.decF2TableAdapter.Fill(this.baseDataSet1.DecF2, Convert.ToInt32(hid), Convert.ToString(this.comboBox1.SelectedValue));
             this.dgv_DecF2.Refresh();
         }
 

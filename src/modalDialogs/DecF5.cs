@@ -40,7 +40,7 @@ namespace Declarant_Alko.modalDialogs
             // The grid is filtered by declaration header id and by subdivision. The combo tables
             // are filled first so that comboBox1.SelectedValue exists. Convert.ToInt32 throws if
             // hid is not numeric.
-            decF5TableAdapter.Fill(baseDataSet1.DecF5, Convert.ToInt32(hid), comboBox1.SelectedValue.ToString());
+            decF5TableAdapter.Fill(baseDataSet1.DecF5, Convert.ToInt32(hid), Convert.ToString(comboBox1.SelectedValue));
             dgv_DecF5.Refresh();
         }
 

@@ -808,7 +808,7 @@ namespace Declarant_Alko.modalDialogs
             this.wrk_org_comboTableAdapter.Fill(this.baseDataSet1.wrk_org_combo);
             this.ref_alckindsTableAdapter.Fill(this.baseDataSet1.ref_alckinds);
             InterfaceMods.BoundLists.Sync(this);
-            this.decF9TableAdapter.Fill(this.baseDataSet1.DecF9, Convert.ToInt32(hid), comboBox1.SelectedValue.ToString());
+            this.decF9TableAdapter.Fill(this.baseDataSet1.DecF9, Convert.ToInt32(hid), Convert.ToString(comboBox1.SelectedValue));
         }
 
         /// <summary>
@@ -840,7 +840,7 @@ namespace Declarant_Alko.modalDialogs
         /// </summary>
         private void btnDecF9AddData_Click(object sender, EventArgs e)
         {
-            if (comboBox2.Items.Count == 0)
+            if (comboBox1.Items.Count == 0 || comboBox2.Items.Count == 0)
             {
                 MessageBox.Show("Заполните справочные данные");
                 return;

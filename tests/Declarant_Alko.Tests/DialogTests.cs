@@ -263,5 +263,21 @@ namespace Declarant_Alko.Tests
             Assert.Equal(new[] { "Заполните справочные данные", "Заполните справочные данные" }, Boxes);
             Assert.Equal(0, Rows("SELECT id FROM DecF5 UNION ALL SELECT id FROM DecF9").Rows.Count);
         }
+
+        [Fact]
+        public void EachDialogOpensWithoutSubdivisionsAndRefusesToAdd()
+        {
+            Contragents();
+            Sql("DELETE FROM wrk_org WHERE Head_id = 1");
+            Answer(DialogResult.OK);
+            var dialogs = new (Form, string)[] { (new DecF2("1"), "btnDecF2AddData"), (new DecF5("2"), "btn_DecF5AddData"), (new DecF9("3"), "btnDecF9AddData"), (new DecF16("4"), "btn_DecF1AddData") };
+            foreach (var (dialog, add) in dialogs)
+            {
+                Click(Show(dialog), add);
+                dialog.Close();
+            }
+            Assert.Equal(Enumerable.Repeat("Заполните справочные данные", 4), Boxes);
+            Assert.Equal(0, Rows("SELECT id FROM DecF9").Rows.Count);
+        }
     }
 }
