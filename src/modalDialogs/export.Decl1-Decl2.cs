@@ -25,10 +25,9 @@ namespace Declarant_Alko.modalDialogs
             // The file name is D1_, the INN, "0", the period code and the last digit of the year,
             // then the day, month and four-digit year of today, then a new GUID. For example,
             // period 3 and year 2023 give "_03" + "3" + "_" + "15" + "04" + "2023". This assumes
-            // year text of at least four characters and a short date format that splits on dots
-            // into day then month; otherwise Substring or Split throws or picks the wrong parts.
+            // year text of at least four characters; otherwise Substring throws.
             // The GUID keeps repeated exports on the same day from overwriting each other.
-            var _path = textBox1.Text + "\\D1_" + WorkInfo.wrk_orgd.inn + "_0" + dt4.Rows[0][0].ToString() + dt4.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
+            var _path = textBox1.Text + "\\D1_" + WorkInfo.wrk_orgd.inn + "_0" + dt4.Rows[0][0].ToString() + dt4.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings ws = new XmlWriterSettings();
             ws.Indent = true;
             ws.IndentChars = "\t";
@@ -277,7 +276,7 @@ namespace Declarant_Alko.modalDialogs
 
             // The name scheme is the same as in Decl1, with prefix D2_. For example, period 3 of
             // year 2023 exported on 15 April 2023 gives D2_<INN>_033_15042023_<GUID>.XML.
-            var _path = textBox1.Text + "\\D2_" + WorkInfo.wrk_orgd.inn + "_0" + dt4.Rows[0][0].ToString() + dt4.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
+            var _path = textBox1.Text + "\\D2_" + WorkInfo.wrk_orgd.inn + "_0" + dt4.Rows[0][0].ToString() + dt4.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings ws = new XmlWriterSettings();
             ws.Indent = true;
             ws.IndentChars = "\t";

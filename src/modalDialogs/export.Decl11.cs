@@ -19,11 +19,10 @@ namespace Declarant_Alko.modalDialogs
             // The name is the chosen folder, "R1_", the organisation INN, "_0", column 0 of the
             // report-form row and the 4th character of its trimmed year (column 2), then today's
             // day and month and the year, then a new Guid so repeated exports never collide. A
-            // year of "2023" gives "3", and 5 April 2024 gives "05042024". The date parts come
-            // from splitting ToShortDateString on '.', so this only works under a culture whose
-            // short date is day.month.year. Rows[0] and Substring(3, 1) throw if the query returns
+            // year of "2023" gives "3", and 5 April 2024 gives "05042024". Rows[0] and
+            // Substring(3, 1) throw if the query returns
             // no row or the year is shorter than four characters.
-            string file1 = textBox1.Text + "\\R1_" + WorkInfo.wrk_orgd.inn + "_0" + dataTable.Rows[0][0].ToString() + dataTable.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + "_" + Guid.NewGuid() + ".xml";
+            string file1 = textBox1.Text + "\\R1_" + WorkInfo.wrk_orgd.inn + "_0" + dataTable.Rows[0][0].ToString() + dataTable.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + "_" + Guid.NewGuid() + ".xml";
 
             System.Xml.XmlWriterSettings xmlWriterSettings = new System.Xml.XmlWriterSettings();
             xmlWriterSettings.Indent = true;

@@ -23,11 +23,9 @@ namespace Declarant_Alko.modalDialogs
                 kppvr = WorkInfo.wrk_orgd.kpp; 
             }
 
-            // The name is folder\R1_<INN>_0<period><char>_<day><month><year>_<guid>.xml. The day
-            // and month come from splitting the short date on '.', so this only works under a
-            // culture that formats dates like dd.MM.yyyy. The GUID keeps repeated exports on the
-            // same day from overwriting each other.
-            string fnk = textBox1.Text + "\\R1_" + WorkInfo.wrk_orgd.inn + "_0" + dtor.Rows[0][0].ToString() + dtor.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
+            // The name is folder\R1_<INN>_0<period><char>_<day><month><year>_<guid>.xml. The GUID
+            // keeps repeated exports on the same day from overwriting each other.
+            string fnk = textBox1.Text + "\\R1_" + WorkInfo.wrk_orgd.inn + "_0" + dtor.Rows[0][0].ToString() + dtor.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
 
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;

@@ -25,12 +25,10 @@ namespace Declarant_Alko.modalDialogs
             }
             // The name is built from the folder in textBox1, the INN, "_0", the period code from
             // column 0, and the fourth character of the trimmed column 2. For example, a period
-            // code of 3 and a column 2 value of "ABCD" give "_03D". Columns 1 and 2 are the file's
-            // date, and the code reads them by splitting the short date on '.'. A culture that
-            // uses another separator throws IndexOutOfRangeException here. A column 2 value
-            // shorter than four characters makes Substring throw. The GUID keeps repeated exports
-            // on the same day from overwriting each other.
-            string filename = textBox1.Text + "\\R2_" + WorkInfo.wrk_orgd.inn + "_0" + dataTable.Rows[0][0].ToString() + dataTable.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year.ToString() + "_" + System.Guid.NewGuid().ToString() + ".xml";
+            // code of 3 and a column 2 value of "ABCD" give "_03D". Today's day and month follow. A
+            // column 2 value shorter than four characters makes Substring throw. The GUID keeps
+            // repeated exports on the same day from overwriting each other.
+            string filename = textBox1.Text + "\\R2_" + WorkInfo.wrk_orgd.inn + "_0" + dataTable.Rows[0][0].ToString() + dataTable.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToString("ddMM") + DateTime.Now.Year.ToString() + "_" + System.Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
             xmlWriterSettings.Indent = true;
             xmlWriterSettings.IndentChars = "\t";

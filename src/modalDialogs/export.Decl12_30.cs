@@ -25,12 +25,11 @@ namespace Declarant_Alko.modalDialogs
             string path;
             // Rows[0] needs the report-form query to return at least one row, or this line throws.
             // The name is "R2_" + INN + "_0" + column 0 + the fourth character of the trimmed
-            // column 2, then day and month taken from the short date, then the year, then a GUID.
+            // column 2, then today's day and month, then the year, then a GUID.
             // For example, column 0 "4", year "2019" and the date 05.03 give
-            // "R2_<inn>_049_05032019_<guid>.xml". The Split('.') relies on a culture whose short
-            // date is dd.MM.yyyy; with another separator the [1] index throws. The GUID keeps
-            // repeated exports on the same day from overwriting each other.
-            path = (textBox1.Text) + "\\" + "R2_" + WorkInfo.wrk_orgd.inn + "_0" + tDT.Rows[0][0].ToString() + tDT.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
+            // "R2_<inn>_049_05032019_<guid>.xml". The GUID keeps repeated
+            // exports on the same day from overwriting each other.
+            path = (textBox1.Text) + "\\" + "R2_" + WorkInfo.wrk_orgd.inn + "_0" + tDT.Rows[0][0].ToString() + tDT.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
 
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;

@@ -26,10 +26,8 @@ namespace Declarant_Alko.modalDialogs
             // The name is D3_, the INN, "_0", column 0 of the form row, the fourth character of
             // the trimmed year column, then day, month and current year and a GUID. With column 0
             // = 4, year "2023" and today 05.03.2024 it gives D3_<inn>_043_05032024_<guid>.xml.
-            // Substring(3, 1) throws if the year has fewer than four characters. The split on '.'
-            // assumes the short date pattern uses dots; under another separator, index [1] can
-            // throw or take the wrong part.
-            string str = textBox1.Text + @"\D3_" + WorkInfo.wrk_orgd.inn + @"_0" + dt.Rows[0][0] + dt.Rows[0][2].ToString().Trim().Substring(3, 1) + @"_" + DateTime.Today.ToShortDateString().Split(new char[1] { '.' })[0] + DateTime.Today.ToShortDateString().Split(new char[1] { '.' })[1] + DateTime.Now.Year + @"_" + Guid.NewGuid().ToString() + ".xml";
+            // Substring(3, 1) throws if the year has fewer than four characters.
+            string str = textBox1.Text + @"\D3_" + WorkInfo.wrk_orgd.inn + @"_0" + dt.Rows[0][0] + dt.Rows[0][2].ToString().Trim().Substring(3, 1) + @"_" + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + @"_" + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
             settings.IndentChars = "\t";
@@ -220,9 +218,9 @@ namespace Declarant_Alko.modalDialogs
         {
             var dt = new DataTable();
             dt = DBW.DBExecDataTable(DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
-            // The naming rules are the same as in Decl3, including the fourth-character year slice
-            // and the dot-split date, but with the N3_ prefix.
-            string str = textBox1.Text + @"\N3_" + WorkInfo.wrk_orgd.inn + @"_0" + dt.Rows[0][0] + dt.Rows[0][2].ToString().Trim().Substring(3, 1) + @"_" + DateTime.Today.ToShortDateString().Split(new char[1] { '.' })[0] + DateTime.Today.ToShortDateString().Split(new char[1] { '.' })[1] + DateTime.Now.Year + @"_" + Guid.NewGuid().ToString() + ".xml";
+            // The naming rules are the same as in Decl3, including the fourth-character year slice,
+            // but with the N3_ prefix.
+            string str = textBox1.Text + @"\N3_" + WorkInfo.wrk_orgd.inn + @"_0" + dt.Rows[0][0] + dt.Rows[0][2].ToString().Trim().Substring(3, 1) + @"_" + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + @"_" + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
             settings.IndentChars = "\t";

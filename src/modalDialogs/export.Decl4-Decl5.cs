@@ -31,11 +31,9 @@ namespace Declarant_Alko.modalDialogs
             // from column 2, today's day and month, the current year and a new GUID. For example,
             // period "3", year "2023" and a run on 05.04.2024 give
             // D4_<INN>_033_05042024_<guid>.xml. Substring(3, 1) throws if the trimmed year is
-            // shorter than four characters. Split('.') assumes the current culture's short date
-            // uses dots with day first, so another culture's date format changes or breaks the
-            // name.
+            // shorter than four characters.
             string F = textBox1.Text + "\\D4_" + WorkInfo.wrk_orgd.inn + "_0" + r_info.Rows[0][0].ToString() + r_info.Rows[0][2].ToString().Trim().Substring(3, 1) + "_"
-                + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
+                + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
 
             // Tab indentation and CRLF line breaks affect only the file layout, not the XML
             // content.
@@ -270,9 +268,9 @@ namespace Declarant_Alko.modalDialogs
                         "base",
                         CommandType.Text).Copy();
             // This name follows the same scheme as Decl4 but uses the "D5_" prefix. It has the
-            // same dependence on a four-character year and a dot-separated, day-first short date.
+            // same dependence on a four-character year.
             string F = textBox1.Text + "\\D5_" + WorkInfo.wrk_orgd.inn + "_0" + r_info.Rows[0][0].ToString() + r_info.Rows[0][2].ToString().Trim().Substring(3, 1) + "_"
-                + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
+                + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
 
             var settings = new XmlWriterSettings();
             settings.Indent = true;

@@ -26,12 +26,11 @@ namespace Declarant_Alko.modalDialogs
 
             // Name layout: D6_<inn>_0<period><last digit of year>_<day><month><year>_<guid>.xml.
             // For example, period "3", year "2016" and today 05.04 give "_036_0504" followed by
-            // the current year. The form row must exist, its year text must have at least 4
-            // characters, and the short date must use '.' separators, or the split picks the wrong
-            // parts.
+            // the current year. The form row must exist and its year text must have at least 4
+            // characters.
             string fileName = textBox1.Text + @"\D6_" + WorkInfo.wrk_orgd.inn + @"_0" +
                            dtdeclNumbers.Rows[0][0].ToString() + dtdeclNumbers.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" +
-                           DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + "_" +
+                           DateTime.Today.ToString("ddMM") + DateTime.Now.Year + "_" +
                            Guid.NewGuid() + ".xml";
 
             // Tab indentation, CRLF line ends and windows-1251 encoding. The encoding is also

@@ -27,12 +27,12 @@ namespace Declarant_Alko.modalDialogs
             // Name parts: "D7_", INN, "0" plus the period code, the fourth character of the
             // trimmed year (the last digit of a four-digit year), then "_" and today's day, month
             // and year. For example, period 3 of 2024 exported on 05.07.2024 gives
-            // "D7_<inn>_034_05072024_<guid>.xml". The date split expects a dd.MM short-date
-            // pattern. A year string shorter than four characters makes Substring throw. The GUID
-            // keeps repeated exports on the same day from overwriting each other.
+            // "D7_<inn>_034_05072024_<guid>.xml". A year string shorter than four characters makes
+            // Substring throw. The GUID keeps repeated exports on the same day from overwriting
+            // each other.
             string filename = textBox1.Text + "\\D7_" + WorkInfo.wrk_orgd.inn + "_0" + DecHeader.Rows[0][0].ToString() 
-                    + DecHeader.Rows[0][2].ToString().Trim().Substring(3,1) + "_" + DateTime.Today.ToShortDateString().Split('.')[0] 
-                    + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + "_" 
+                    + DecHeader.Rows[0][2].ToString().Trim().Substring(3,1) + "_" + DateTime.Today.ToString("dd") 
+                    + DateTime.Today.ToString("MM") + DateTime.Now.Year + "_" 
                     + Guid.NewGuid().ToString() + ".xml";
 
             XmlWriterSettings sets = new XmlWriterSettings();

@@ -19,13 +19,10 @@ namespace Declarant_Alko.modalDialogs
 		{
 			DataTable dataTable = DBL.DBW.DBExecDataTable(StoredProcedures.DecExp.formaotch(decid), new SqlCeParameter[0], "base", CommandType.Text).Copy();
 			// File name is built as D7_<inn>_0<column 0 of formaotch><fourth character of the
-			// trimmed column 2>_<day><month><year>_<new GUID>.xml. The day and month come from
-			// splitting ToShortDateString on '.', so this relies on a culture whose short date
-			// uses dots in day.month order; with another separator Split returns one piece and [1]
-			// throws IndexOutOfRangeException. Substring(3, 1) throws if the trimmed year value is
-			// shorter than four characters. The GUID keeps repeated exports on the same day from
-			// overwriting each other.
-			string text = textBox1.Text + "\\D7_" + WorkInfo.wrk_orgd.inn + "_0" + dataTable.Rows[0][0].ToString() + dataTable.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
+			// trimmed column 2>_<day><month><year>_<new GUID>.xml. Substring(3, 1) throws if the
+			// trimmed year value is shorter than four characters. The GUID keeps repeated exports
+			// on the same day from overwriting each other.
+			string text = textBox1.Text + "\\D7_" + WorkInfo.wrk_orgd.inn + "_0" + dataTable.Rows[0][0].ToString() + dataTable.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
 			XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
 			xmlWriterSettings.Indent = true;
 			xmlWriterSettings.IndentChars = "\t";

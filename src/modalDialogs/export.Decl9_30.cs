@@ -18,13 +18,10 @@ namespace Declarant_Alko.modalDialogs {
             string filename;
 
             // File name is N2_<INN>_0<period code><fourth character of the trimmed year
-            // column>_<day><month><year>_<guid>.xml. The day and month come from splitting the
-            // short date on '.', so this only works when the current culture's short date pattern
-            // starts with dd.MM and uses dots; with another culture the index [1] can throw or
-            // give the wrong text. Substring(3, 1) needs the trimmed year value to hold at least
-            // four characters, e.g. "2015" gives "5".
+            // column>_<day><month><year>_<guid>.xml. Substring(3, 1) needs the trimmed year value to
+            // hold at least four characters, e.g. "2015" gives "5".
             filename = textBox1.Text  + @"\N2_" + WorkInfo.wrk_orgd.inn.ToString() + @"_0" + det.Rows[0][0].ToString() + det.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" +
-                        DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + "_" +
+                        DateTime.Today.ToString("ddMM") + DateTime.Now.Year + "_" +
                         Guid.NewGuid().ToString() + ".xml";
 
             XmlWriterSettings xmlsettings = new XmlWriterSettings();

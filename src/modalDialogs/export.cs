@@ -25,9 +25,8 @@ namespace Declarant_Alko.modalDialogs
 			// File name is R1_<inn>_0<column 0><fourth character of trimmed column
 			// 2>_<day><month><year>_<guid>.xml. With column 0 = "0" and column 2 = "2023" the
 			// middle part is "003". Column 2 must be at least four characters after trimming or
-			// Substring throws. Splitting the short date on '.' assumes a day.month.year culture
-			// format; under another culture index 1 may not exist.
-			string filename=textBox1.Text+"\\"+ "R1_" + Declarant_Alko.WorkInfo.wrk_orgd.inn + "_" + "0" + dt1.Rows[0][0].ToString() + dt1.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToShortDateString().Split(new char[] { '.' })[0] + DateTime.Today.ToShortDateString().Split(new char[] { '.' })[1] + DateTime.Now.Year.ToString() + "_" + Guid.NewGuid().ToString() + ".xml";
+			// Substring throws.
+			string filename=textBox1.Text+"\\"+ "R1_" + Declarant_Alko.WorkInfo.wrk_orgd.inn + "_" + "0" + dt1.Rows[0][0].ToString() + dt1.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToString("ddMM") + DateTime.Now.Year.ToString() + "_" + Guid.NewGuid().ToString() + ".xml";
 			XmlWriterSettings xmlWriterSettings1 = new XmlWriterSettings();
 			xmlWriterSettings1.Indent = true;
 			xmlWriterSettings1.IndentChars = "\t";

@@ -26,10 +26,8 @@ namespace Declarant_Alko.modalDialogs
 
 		private static string BuildFileName(string path, string prefix, DataTable period)
 		{
-			// This assumes the short date uses '.' separators with day first, e.g. "05.03.…"
-			// splits into "05" and "03". Under a culture with other separators today[1] throws
-			// IndexOutOfRangeException.
-			string[] today = DateTime.Today.ToShortDateString().Split('.');
+			// Today as day and month, e.g. "05" and "03".
+			string[] today = DateTime.Today.ToString("dd.MM").Split('.');
 			// The name is path\prefix_INN_0, then period column 0, then the 4th character of
 			// trimmed column 2 (e.g. "ABCD" gives "D"), then _DDMM plus the current year, then
 			// _GUID.xml. The GUID keeps repeated exports of the same form from overwriting each

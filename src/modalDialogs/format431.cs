@@ -42,12 +42,11 @@ namespace Declarant_Alko.modalDialogs
 
             // The name is built as prefix_INN_, then "0" + period code + the fourth character of
             // the trimmed year, then _ + day + month + current year + _ + GUID. Example: INN
-            // 1234567890, period "3", year "2015", today 05.03.2015 under a dd.MM.yyyy short date
-            // pattern gives D1_1234567890_035_05032015_<guid>.xml. Split('.')[1] needs a short
-            // date pattern with dots; with any other separator the index is out of range. The year
+            // 1234567890, period "3", year "2015", today 05.03.2015 gives
+            // D1_1234567890_035_05032015_<guid>.xml. The year
             // value needs at least four characters for Substring(3, 1). The GUID keeps repeated
             // exports on the same day from overwriting each other.
-            string fileName = path + @"\" + "D1" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
+            string fileName = path + @"\" + "D1" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings xws = new XmlWriterSettings();
             xws.Indent = true;
             xws.IndentChars = "\t";
@@ -330,7 +329,7 @@ namespace Declarant_Alko.modalDialogs
             }
 
             // Same name layout as in Decl1, with the prefix N3.
-            string fileName = path + @"\" + "N3" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
+            string fileName = path + @"\" + "N3" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings xws = new XmlWriterSettings();
             xws.Indent = true;
             xws.IndentChars = "\t";
@@ -555,7 +554,7 @@ namespace Declarant_Alko.modalDialogs
             }
 
             // Same name layout as in Decl1, with the prefix R1.
-            string fileName = path + @"\" + "R1" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
+            string fileName = path + @"\" + "R1" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings xws = new XmlWriterSettings();
             xws.Indent = true;
             xws.IndentChars = "\t";
@@ -969,7 +968,7 @@ namespace Declarant_Alko.modalDialogs
             }
 
             // Same name layout as in Decl1, with the prefix R2.
-            string fileName = path + @"\" + "R2" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
+            string fileName = path + @"\" + "R2" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings xws = new XmlWriterSettings();
             xws.Indent = true;
             xws.IndentChars = "\t";
@@ -1323,7 +1322,7 @@ namespace Declarant_Alko.modalDialogs
             }
 
             // Same name layout as in Decl1, with the prefix D2.
-            string fileName = path + @"\" + "D2" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
+            string fileName = path + @"\" + "D2" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings xws = new XmlWriterSettings();
             xws.Indent = true;
             xws.IndentChars = "\t";
@@ -1559,7 +1558,7 @@ namespace Declarant_Alko.modalDialogs
             }
 
             // Same name layout as in Decl1, with the prefix D3.
-            string fileName = path + @"\" + "D3" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
+            string fileName = path + @"\" + "D3" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings xws = new XmlWriterSettings();
             xws.Indent = true;
             xws.IndentChars = "\t";
@@ -1820,7 +1819,7 @@ namespace Declarant_Alko.modalDialogs
             }
 
             // Same name layout as in Decl1, with the prefix D4.
-            string fileName = path + @"\" + "D4" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
+            string fileName = path + @"\" + "D4" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings xws = new XmlWriterSettings();
             xws.Indent = true;
             xws.IndentChars = "\t";
@@ -2077,7 +2076,7 @@ namespace Declarant_Alko.modalDialogs
             }
 
             // Same name layout as in Decl1, with the prefix D5.
-            string fileName = path + @"\" + "D5" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
+            string fileName = path + @"\" + "D5" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings xws = new XmlWriterSettings();
             xws.Indent = true;
             xws.IndentChars = "\t";
@@ -2361,7 +2360,7 @@ namespace Declarant_Alko.modalDialogs
             }
 
             // Same name layout as in Decl1, with the prefix D6.
-            string fileName = path + @"\" + "D6" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
+            string fileName = path + @"\" + "D6" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings xws = new XmlWriterSettings();
             xws.Indent = true;
             xws.IndentChars = "\t";
@@ -2797,7 +2796,7 @@ namespace Declarant_Alko.modalDialogs
             }
 
             // Same name layout as in Decl1, with the prefix D7.
-            string fileName = path + @"\" + "D7" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
+            string fileName = path + @"\" + "D7" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings xws = new XmlWriterSettings();
             xws.Indent = true;
             xws.IndentChars = "\t";
@@ -3217,7 +3216,7 @@ namespace Declarant_Alko.modalDialogs
             }
 
             // Same name layout as in Decl1, with the prefix N1.
-            string fileName = path + @"\" + "N1" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
+            string fileName = path + @"\" + "N1" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings xws = new XmlWriterSettings();
             xws.Indent = true;
             xws.IndentChars = "\t";
@@ -3635,7 +3634,7 @@ namespace Declarant_Alko.modalDialogs
             }
 
             // Same name layout as in Decl1, with the prefix N2.
-            string fileName = path + @"\" + "N2" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToShortDateString().Split('.')[0] + DateTime.Today.ToShortDateString().Split('.')[1] + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
+            string fileName = path + @"\" + "N2" + '_' + WorkInfo.wrk_orgd.inn + '_' + "0" + tmp_tab.Rows[0][0].ToString() + tmp_tab.Rows[0][2].ToString().Trim().Substring(3, 1) + '_' + DateTime.Today.ToString("ddMM") + DateTime.Now.Year + '_' + Guid.NewGuid().ToString() + ".xml";
             XmlWriterSettings xws = new XmlWriterSettings();
             xws.Indent = true;
             xws.IndentChars = "\t";

@@ -32,14 +32,13 @@ namespace Declarant_Alko.modalDialogs
 
             // The file name is built from the INN, the first column of the report-form row, the
             // fourth character of the trimmed period value, today's day and month, the current
-            // year and a new GUID. If the period value is "2023" and today is 05.03.2024 under a
-            // dot-separated short date format, the middle reads "...3_05032024_". The GUID makes
+            // year and a new GUID. If the period value is "2023" and today is 05.03.2024, the
+            // middle reads "...3_05032024_". The GUID makes
             // every export a new file, so repeated exports never overwrite each other.
-            // Substring(3, 1) throws when the trimmed period has fewer than four characters. The
-            // Split('.') parts assume the current culture writes short dates with dots.
+            // Substring(3, 1) throws when the trimmed period has fewer than four characters.
             FileName1 = path + "\\V1_" + WorkInfo.wrk_orgd.inn + "_0" + dtGetFirsNode.Rows[0][0].ToString() +
                             dtGetFirsNode.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" +
-                            System.DateTime.Today.ToShortDateString().Split('.')[0] + System.DateTime.Today.ToShortDateString().Split('.')[1] +
+                            System.DateTime.Today.ToString("ddMM") +
                             System.DateTime.Now.Year + "_" + Guid.NewGuid().ToString() + ".xml";
 
             format4320_F13.Файл mainNode = new format4320_F13.Файл();
@@ -298,7 +297,7 @@ namespace Declarant_Alko.modalDialogs
             // period "2023" on 05.03.2024 gives "...3_05032024_<guid>.xml".
             FileName1 = path + "\\V2_" + WorkInfo.wrk_orgd.inn + "_0" + dtGetFirsNode.Rows[0][0].ToString() + 
                             dtGetFirsNode.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" +
-                            System.DateTime.Today.ToShortDateString().Split('.')[0] + System.DateTime.Today.ToShortDateString().Split('.')[1] +
+                            System.DateTime.Today.ToString("ddMM") +
                             System.DateTime.Now.Year+"_"+ Guid.NewGuid().ToString()+".xml";
 
             format4320_F14.Файл mainNode = new format4320_F14.Файл();
@@ -502,7 +501,7 @@ namespace Declarant_Alko.modalDialogs
             // the same four-character minimum on the period value.
             FileName1 = path + "\\V3_" + WorkInfo.wrk_orgd.inn + "_0" + dtGetFirsNode.Rows[0][0].ToString() +
                             dtGetFirsNode.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" +
-                            System.DateTime.Today.ToShortDateString().Split('.')[0] + System.DateTime.Today.ToShortDateString().Split('.')[1] +
+                            System.DateTime.Today.ToString("ddMM") +
                             System.DateTime.Now.Year+"_"+Guid.NewGuid().ToString()+".xml";
 
             format4320_F15.Файл mainNode = new format4320_F15.Файл();

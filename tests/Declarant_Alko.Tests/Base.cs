@@ -135,11 +135,12 @@ namespace Declarant_Alko.Tests
                 form.Controls["textBox1"].Text = ExportDir;
                 ((DateTimePicker)form.Controls["dateTimePicker1"]).Value = new DateTime(2024, 4, 15);
                 // Clicked after this tick returns: Mono raises no tick inside a tick, and the
-                // message boxes of the click are answered by later ticks.
+                // message boxes of the click are answered by later ticks. The dialog closes even
+                // where the click throws, which Mono's BeginInvoke swallows.
                 form.BeginInvoke(new Action(() =>
                 {
-                    ((Button)form.Controls["button1"]).PerformClick();
-                    form.Close();
+                    try { ((Button)form.Controls["button1"]).PerformClick(); }
+                    finally { form.Close(); }
                 }));
             });
             using (var host = new Form())

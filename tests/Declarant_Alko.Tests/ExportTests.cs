@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -88,6 +90,29 @@ namespace Declarant_Alko.Tests
                 Assert.Equal(n, int.Parse(new string(A(root.Element("ФормаОтч"), "НомФорм").TakeWhile(char.IsDigit).ToArray())).ToString());
                 Assert.Contains(root.Element("Документ").Elements().Skip(1).Descendants(), e => e.Attributes().Any(a => a.Value == "1.5"));
             }
+        }
+
+        [Theory]
+        [InlineData("4.20")]
+        [InlineData("4.30")]
+        [InlineData("4.31")]
+        public void TheFileNameTakesTodaysDayAndMonthUnderAnyShortDatePattern(string format)
+        {
+            EveryForm();
+            CultureInfo russian = CultureInfo.CurrentCulture;
+            CultureInfo yearFirst = (CultureInfo)russian.Clone();
+            yearFirst.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
+            CultureInfo.CurrentCulture = yearFirst;
+            try
+            {
+                Assert.Equal(new[] { "Выгрузка завершена" }, Export(format, "9"));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = russian;
+            }
+            TakeExported(out string name);
+            Assert.Contains("_" + DateTime.Today.ToString("ddMMyyyy") + "_", name);
         }
 
         [Fact]
