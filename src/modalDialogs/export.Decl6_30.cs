@@ -31,8 +31,8 @@ namespace Declarant_Alko.modalDialogs
             // the declaration query returns no rows, and Substring(3, 1) throws if the trimmed
             // year is shorter than four characters.
             String XML_name = textBox1.Text + "\\D6_" + Declarant_Alko.WorkInfo.wrk_orgd.inn + "_0" + dt.Rows[0][0].ToString()
-                + dt.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToString("dd")
-                + DateTime.Today.ToString("MM")+ DateTime.Now.Year + "_" + Guid.NewGuid().ToString() +".xml";
+                + dt.Rows[0][2].ToString().Trim().Substring(3, 1) + "_" + DateTime.Today.ToString("ddMM")
+                + DateTime.Now.Year + "_" + Guid.NewGuid().ToString() +".xml";
 
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;

@@ -31,8 +31,8 @@ namespace Declarant_Alko.modalDialogs
             // Substring throw. The GUID keeps repeated exports on the same day from overwriting
             // each other.
             string filename = textBox1.Text + "\\D7_" + WorkInfo.wrk_orgd.inn + "_0" + DecHeader.Rows[0][0].ToString() 
-                    + DecHeader.Rows[0][2].ToString().Trim().Substring(3,1) + "_" + DateTime.Today.ToString("dd") 
-                    + DateTime.Today.ToString("MM") + DateTime.Now.Year + "_" 
+                    + DecHeader.Rows[0][2].ToString().Trim().Substring(3,1) + "_" + DateTime.Today.ToString("ddMM") 
+                    + DateTime.Now.Year + "_" 
                     + Guid.NewGuid().ToString() + ".xml";
 
             XmlWriterSettings sets = new XmlWriterSettings();

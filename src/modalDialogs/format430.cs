@@ -26,13 +26,11 @@ namespace Declarant_Alko.modalDialogs
 
 		private static string BuildFileName(string path, string prefix, DataTable period)
 		{
-			// Today as day and month, e.g. "05" and "03".
-			string[] today = DateTime.Today.ToString("dd.MM").Split('.');
 			// The name is path\prefix_INN_0, then period column 0, then the 4th character of
 			// trimmed column 2 (e.g. "ABCD" gives "D"), then _DDMM plus the current year, then
 			// _GUID.xml. The GUID keeps repeated exports of the same form from overwriting each
 			// other. Column 2 must have at least 4 characters after trimming, or Substring throws.
-			return string.Concat(new object[] { path, "\\", prefix, "_", WorkInfo.wrk_orgd.inn, "_0", period.Rows[0][0].ToString(), period.Rows[0][2].ToString().Trim().Substring(3, 1), "_", today[0], today[1], DateTime.Now.Year, "_", Guid.NewGuid().ToString(), ".xml" });
+			return string.Concat(new object[] { path, "\\", prefix, "_", WorkInfo.wrk_orgd.inn, "_0", period.Rows[0][0].ToString(), period.Rows[0][2].ToString().Trim().Substring(3, 1), "_", DateTime.Today.ToString("ddMM"), DateTime.Now.Year, "_", Guid.NewGuid().ToString(), ".xml" });
 		}
 
 		private static XmlWriter CreateWriter(string fileName)
